@@ -16,10 +16,19 @@ namespace RallaVik.DMF.Extensibility
       /// </summary>
       public DMFExtensionAttribute(Type contractType) : base(contractType) { }
 
+      /// <summary>
+      /// As above; the version is that of the plug-in's own assembly.
+      /// </summary>
+      public DMFExtensionAttribute(Type contractType, Type extensionType) : base(contractType)
+      {
+         Version = extensionType.Assembly.GetName().Version.ToString();
+      }
+
       public string Author { get; set; }
       public string MinSupportedVersion { get; set; }
       public string Name { get; set; }
       public string Version { get; set; }
       public bool RequiresLicence { get; set; }
+      public string[] ConfigurationFiles { get; set; }
    }
 }
