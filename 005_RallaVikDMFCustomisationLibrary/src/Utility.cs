@@ -76,6 +76,21 @@ namespace RallaVik.DMF.Customisation.Library
 
 
         /// <summary>
+        /// Whether the list's content type has a field that must hold unique values.
+        /// </summary>
+        /// <param name="context">The context.</param>
+        /// <param name="contentTypeId">The content type id.</param>
+        /// <param name="listTitle">The list title.</param>
+        /// <returns></returns>
+        public static bool IsUniqueColumnExistsById(ClientContext context, string contentTypeId, string listTitle)
+        {
+            var fields = context.Web.Lists.GetByTitle(listTitle).ContentTypes.GetById(contentTypeId).Fields;
+            context.Load(fields);
+            context.ExecuteQuery();
+            return fields.Any(f => f.EnforceUniqueValues);
+        }
+
+        /// <summary>
         /// Gets the DMF mode based on the current object (folder or site) DMF is viewing
         /// </summary>
         /// <returns></returns>
