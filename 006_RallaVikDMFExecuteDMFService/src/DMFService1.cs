@@ -558,8 +558,8 @@ namespace RallaVik.DMF.Execute.DMFService {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/RallaVik.SharePoint.Types")]
-    public partial class miveRenList : object, System.ComponentModel.INotifyPropertyChanged {
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "miveRenList", Namespace = "http://schemas.datacontract.org/2004/07/RallaVik.SharePoint.Types")]
+    public partial class miveRenList1 : object, System.ComponentModel.INotifyPropertyChanged {
 
         private string defaultViewTitleField;
 

@@ -1,6 +1,5 @@
 namespace RallaVik.DMF.Execute.DMFService
 {
-    using RallaVik.DMF.Interop;
 
     using System;
     using System.CodeDom.Compiler;

@@ -123,7 +123,7 @@ namespace RallaVik.DMF.Execute.DMFService
 
         [MessageBodyMember(Namespace = "http://rallavik.com.au/localservices", Order = 1)]
         [XmlElement(IsNullable = true)]
-        public RallaVik.DMF.WPFExtensions.ListItemFilter filter;
+        public ListItemFilter filter;
 
         [MessageBodyMember(Namespace = "http://rallavik.com.au/localservices", Order = 2)]
         public bool useCache;
@@ -135,7 +135,7 @@ namespace RallaVik.DMF.Execute.DMFService
         [MessageBodyMember(Namespace = "http://rallavik.com.au/localservices", Order = 4)]
         [XmlArray(IsNullable = true)]
         [XmlArrayItem(Namespace = "http://schemas.datacontract.org/2004/07/RallaVik.DMF.WPFExtensions")]
-        public RallaVik.DMF.WPFExtensions.GroupByItem[] groupByNames;
+        public GroupByItem[] groupByNames;
 
         [MessageBodyMember(Namespace = "http://rallavik.com.au/localservices", Order = 5)]
         public int groupByCurrentPage;
@@ -151,7 +151,7 @@ namespace RallaVik.DMF.Execute.DMFService
         {
         }
 
-        public GetListItemsByGroupByNameRequest(object Items, RallaVik.DMF.WPFExtensions.ListItemFilter filter, bool useCache, string lastChangeToken, RallaVik.DMF.WPFExtensions.GroupByItem[] groupByNames, int groupByCurrentPage, bool movePrevious, string overridePageInfo)
+        public GetListItemsByGroupByNameRequest(object Items, ListItemFilter filter, bool useCache, string lastChangeToken, GroupByItem[] groupByNames, int groupByCurrentPage, bool movePrevious, string overridePageInfo)
         {
             this.Items = Items;
             this.filter = filter;
@@ -176,11 +176,11 @@ namespace RallaVik.DMF.Execute.DMFService
 
         [MessageBodyMember(Namespace = "http://rallavik.com.au/localservices", Order = 1)]
         [XmlElement(IsNullable = true)]
-        public RallaVik.DMF.WPFExtensions.LiteItemFilter filter;
+        public LiteItemFilter filter;
 
         [MessageBodyMember(Namespace = "http://rallavik.com.au/localservices", Order = 2)]
         [XmlElement(IsNullable = true)]
-        public RallaVik.DMF.WPFExtensions.GroupByItem groupExpanderDetails;
+        public GroupByItem groupExpanderDetails;
 
         [MessageBodyMember(Namespace = "http://rallavik.com.au/localservices", Order = 3)]
         public int groupByCurrentPage;
@@ -195,7 +195,7 @@ namespace RallaVik.DMF.Execute.DMFService
         {
         }
 
-        public GetLiteListItemsByGroupByNameRequest(object existingItems, RallaVik.DMF.WPFExtensions.LiteItemFilter filter, RallaVik.DMF.WPFExtensions.GroupByItem groupExpanderDetails, int groupByCurrentPage, bool movePrevious, bool useCache)
+        public GetLiteListItemsByGroupByNameRequest(object existingItems, LiteItemFilter filter, GroupByItem groupExpanderDetails, int groupByCurrentPage, bool movePrevious, bool useCache)
         {
             this.existingItems = existingItems;
             this.filter = filter;
