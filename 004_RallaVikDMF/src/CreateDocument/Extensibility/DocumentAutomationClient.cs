@@ -132,7 +132,7 @@ namespace RallaVik.DMF.CreateDocument.Extensibility
         /// <summary>
         /// Same contract as the Excel and PowerPoint versions; the prog id match ignores case.
         /// </summary>
-        public static dynamic GetService(Microsoft.Office.Interop.Word.Application app, string wordAddInProgId)
+        public static dynamic GetService(this Microsoft.Office.Interop.Word.Application app, string wordAddInProgId)
         {
          // Logged before the lookup so a failed search still shows which prog id was asked for.
          RallaVik.DMF.Interop.Logging.LogInformation(string.Format("{0}.{1} {2}", MethodBase.GetCurrentMethod().DeclaringType.FullName, MethodBase.GetCurrentMethod().Name, wordAddInProgId));
@@ -153,7 +153,7 @@ namespace RallaVik.DMF.CreateDocument.Extensibility
         }
 
         // Present the Save As dialog
-        public static void ShowSaveAsDialog(Microsoft.Office.Interop.Word.Application app, string SavePath)
+        public static void ShowSaveAsDialog(this Microsoft.Office.Interop.Word.Application app, string SavePath)
         {
             //try to get word add-in
             var getAddIn = app.COMAddIns.OfType<COMAddIn>().FirstOrDefault(x => x.ProgId.Equals("RallaVik.DMF.Word"));
