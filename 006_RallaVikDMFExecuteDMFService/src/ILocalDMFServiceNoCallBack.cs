@@ -494,5 +494,519 @@ namespace RallaVik.DMF.Execute.DMFService {
         [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteCollectionId", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteCollectionIdResponse")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
         GetSiteCollectionIdResponse GetSiteCollectionId(GetSiteCollectionIdRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteCollectionId", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteCollectionIdResponse")]
+        System.Threading.Tasks.Task<GetSiteCollectionIdResponse> GetSiteCollectionIdAsync(GetSiteCollectionIdRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSitesUsingSearchForPath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSitesUsingSearchForPathResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetSitesUsingSearchForPathResponse GetSitesUsingSearchForPath(GetSitesUsingSearchForPathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSitesUsingSearchForPath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSitesUsingSearchForPathResponse")]
+        System.Threading.Tasks.Task<GetSitesUsingSearchForPathResponse> GetSitesUsingSearchForPathAsync(GetSitesUsingSearchForPathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CheckPathExistsUsingSearch", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CheckPathExistsUsingSearchResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        CheckPathExistsUsingSearchResponse CheckPathExistsUsingSearch(CheckPathExistsUsingSearchRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CheckPathExistsUsingSearch", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CheckPathExistsUsingSearchResponse")]
+        System.Threading.Tasks.Task<CheckPathExistsUsingSearchResponse> CheckPathExistsUsingSearchAsync(CheckPathExistsUsingSearchRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebLists", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebListsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetWebListsResponse GetWebLists(GetWebListsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebLists", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebListsResponse")]
+        System.Threading.Tasks.Task<GetWebListsResponse> GetWebListsAsync(GetWebListsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteLists", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteListsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetSiteListsResponse GetSiteLists(GetSiteListsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteLists", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteListsResponse")]
+        System.Threading.Tasks.Task<GetSiteListsResponse> GetSiteListsAsync(GetSiteListsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/IsLiteServer", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/IsLiteServerResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        IsLiteServerResponse IsLiteServer(IsLiteServerRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/IsLiteServer", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/IsLiteServerResponse")]
+        System.Threading.Tasks.Task<IsLiteServerResponse> IsLiteServerAsync(IsLiteServerRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteChildren", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteChildrenResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetSiteChildrenResponse GetSiteChildren(GetSiteChildrenRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteChildren", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteChildrenResponse")]
+        System.Threading.Tasks.Task<GetSiteChildrenResponse> GetSiteChildrenAsync(GetSiteChildrenRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSite", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetSiteResponse GetSite(GetSiteRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSite", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteResponse")]
+        System.Threading.Tasks.Task<GetSiteResponse> GetSiteAsync(GetSiteRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteChildrenFiltered", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteChildrenFilteredResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetSiteChildrenFilteredResponse GetSiteChildrenFiltered(GetSiteChildrenFilteredRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteChildrenFiltered", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteChildrenFilteredResponse")]
+        System.Threading.Tasks.Task<GetSiteChildrenFilteredResponse> GetSiteChildrenFilteredAsync(GetSiteChildrenFilteredRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebChildren", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebChildrenResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetWebChildrenResponse GetWebChildren(GetWebChildrenRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebChildren", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebChildrenResponse")]
+        System.Threading.Tasks.Task<GetWebChildrenResponse> GetWebChildrenAsync(GetWebChildrenRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebChildCountUsingSearch", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebChildCountUsingSearchResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetWebChildCountUsingSearchResponse GetWebChildCountUsingSearch(GetWebChildCountUsingSearchRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebChildCountUsingSearch", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebChildCountUsingSearchResponse")]
+        System.Threading.Tasks.Task<GetWebChildCountUsingSearchResponse> GetWebChildCountUsingSearchAsync(GetWebChildCountUsingSearchRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebChildrenFiltered", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebChildrenFilteredResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetWebChildrenFilteredResponse GetWebChildrenFiltered(GetWebChildrenFilteredRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebChildrenFiltered", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebChildrenFilteredResponse")]
+        System.Threading.Tasks.Task<GetWebChildrenFilteredResponse> GetWebChildrenFilteredAsync(GetWebChildrenFilteredRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRallaVikLicence", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRallaVikLicenceResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetRallaVikLicenceResponse GetRallaVikLicence(GetRallaVikLicenceRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRallaVikLicence", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRallaVikLicenceResponse")]
+        System.Threading.Tasks.Task<GetRallaVikLicenceResponse> GetRallaVikLicenceAsync(GetRallaVikLicenceRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRootSiteHttpStatusCode", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRootSiteHttpStatusCodeResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetRootSiteHttpStatusCodeResponse GetRootSiteHttpStatusCode(GetRootSiteHttpStatusCodeRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRootSiteHttpStatusCode", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRootSiteHttpStatusCodeResponse")]
+        System.Threading.Tasks.Task<GetRootSiteHttpStatusCodeResponse> GetRootSiteHttpStatusCodeAsync(GetRootSiteHttpStatusCodeRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DownloadFileSync", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DownloadFileSyncResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        DownloadFileSyncResponse DownloadFileSync(DownloadFileSyncRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DownloadFileSync", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DownloadFileSyncResponse")]
+        System.Threading.Tasks.Task<DownloadFileSyncResponse> DownloadFileSyncAsync(DownloadFileSyncRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateEnterpriseKeyword", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateEnterpriseKeywordResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        CreateEnterpriseKeywordResponse CreateEnterpriseKeyword(CreateEnterpriseKeywordRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateEnterpriseKeyword", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateEnterpriseKeywordResponse")]
+        System.Threading.Tasks.Task<CreateEnterpriseKeywordResponse> CreateEnterpriseKeywordAsync(CreateEnterpriseKeywordRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearListViewCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearListViewCacheResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        ClearListViewCacheResponse ClearListViewCache(ClearListViewCacheRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearListViewCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearListViewCacheResponse")]
+        System.Threading.Tasks.Task<ClearListViewCacheResponse> ClearListViewCacheAsync(ClearListViewCacheRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteFolder", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteFolderResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetLiteFolderResponse GetLiteFolder(GetLiteFolderRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteFolder", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteFolderResponse")]
+        System.Threading.Tasks.Task<GetLiteFolderResponse> GetLiteFolderAsync(GetLiteFolderRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteFolderById", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteFolderByIdResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetLiteFolderByIdResponse GetLiteFolderById(GetLiteFolderByIdRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteFolderById", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteFolderByIdResponse")]
+        System.Threading.Tasks.Task<GetLiteFolderByIdResponse> GetLiteFolderByIdAsync(GetLiteFolderByIdRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearLiteWebUrlCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearLiteWebUrlCacheResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        ClearLiteWebUrlCacheResponse ClearLiteWebUrlCache(ClearLiteWebUrlCacheRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearLiteWebUrlCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearLiteWebUrlCacheResponse")]
+        System.Threading.Tasks.Task<ClearLiteWebUrlCacheResponse> ClearLiteWebUrlCacheAsync(ClearLiteWebUrlCacheRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteWebForUrl", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteWebForUrlResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        CacheLiteWebForUrlResponse CacheLiteWebForUrl(CacheLiteWebForUrlRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteWebForUrl", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteWebForUrlResponse")]
+        System.Threading.Tasks.Task<CacheLiteWebForUrlResponse> CacheLiteWebForUrlAsync(CacheLiteWebForUrlRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteWebUrl", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteWebUrlResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        CacheLiteWebUrlResponse CacheLiteWebUrl(CacheLiteWebUrlRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteWebUrl", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteWebUrlResponse")]
+        System.Threading.Tasks.Task<CacheLiteWebUrlResponse> CacheLiteWebUrlAsync(CacheLiteWebUrlRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteContentTypes", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteContentTypesResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        CacheLiteContentTypesResponse CacheLiteContentTypes(CacheLiteContentTypesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteContentTypes", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteContentTypesResponse")]
+        System.Threading.Tasks.Task<CacheLiteContentTypesResponse> CacheLiteContentTypesAsync(CacheLiteContentTypesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteTermSets", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteTermSetsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        CacheLiteTermSetsResponse CacheLiteTermSets(CacheLiteTermSetsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteTermSets", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheLiteTermSetsResponse")]
+        System.Threading.Tasks.Task<CacheLiteTermSetsResponse> CacheLiteTermSetsAsync(CacheLiteTermSetsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetFile", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetFileResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetFileResponse GetFile(GetFileRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetFile", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetFileResponse")]
+        System.Threading.Tasks.Task<GetFileResponse> GetFileAsync(GetFileRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRecents", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRecentsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetRecentsResponse GetRecents(GetRecentsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRecents", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRecentsResponse")]
+        System.Threading.Tasks.Task<GetRecentsResponse> GetRecentsAsync(GetRecentsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetFavorites", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetFavoritesResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetFavoritesResponse GetFavorites(GetFavoritesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetFavorites", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetFavoritesResponse")]
+        System.Threading.Tasks.Task<GetFavoritesResponse> GetFavoritesAsync(GetFavoritesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetFavouriteSiteCollections", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetFavouriteSiteCollectionsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetFavouriteSiteCollectionsResponse GetFavouriteSiteCollections(GetFavouriteSiteCollectionsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetFavouriteSiteCollections", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetFavouriteSiteCollectionsResponse")]
+        System.Threading.Tasks.Task<GetFavouriteSiteCollectionsResponse> GetFavouriteSiteCollectionsAsync(GetFavouriteSiteCollectionsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLastSearch", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLastSearchResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetLastSearchResponse GetLastSearch(GetLastSearchRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLastSearch", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLastSearchResponse")]
+        System.Threading.Tasks.Task<GetLastSearchResponse> GetLastSearchAsync(GetLastSearchRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetJumpListIcons", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetJumpListIconsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetJumpListIconsResponse GetJumpListIcons(GetJumpListIconsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetJumpListIcons", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetJumpListIconsResponse")]
+        System.Threading.Tasks.Task<GetJumpListIconsResponse> GetJumpListIconsAsync(GetJumpListIconsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetPEFServerLicences", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetPEFServerLicencesResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetPEFServerLicencesResponse GetPEFServerLicences(GetPEFServerLicencesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetPEFServerLicences", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetPEFServerLicencesResponse")]
+        System.Threading.Tasks.Task<GetPEFServerLicencesResponse> GetPEFServerLicencesAsync(GetPEFServerLicencesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/OnPublishFavouriteUpdates", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/OnPublishFavouriteUpdatesResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        void OnPublishFavouriteUpdates();
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/OnPublishFavouriteUpdates", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/OnPublishFavouriteUpdatesResponse")]
+        System.Threading.Tasks.Task OnPublishFavouriteUpdatesAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/OnPublishRecentFiles", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/OnPublishRecentFilesResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        OnPublishRecentFilesResponse OnPublishRecentFiles(OnPublishRecentFilesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/OnPublishRecentFiles", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/OnPublishRecentFilesResponse")]
+        System.Threading.Tasks.Task<OnPublishRecentFilesResponse> OnPublishRecentFilesAsync(OnPublishRecentFilesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateFavorites", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateFavoritesResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        UpdateFavoritesResponse UpdateFavorites(UpdateFavoritesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateFavorites", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateFavoritesResponse")]
+        System.Threading.Tasks.Task<UpdateFavoritesResponse> UpdateFavoritesAsync(UpdateFavoritesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/AddRecentSearch", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/AddRecentSearchResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        AddRecentSearchResponse AddRecentSearch(AddRecentSearchRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/AddRecentSearch", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/AddRecentSearchResponse")]
+        System.Threading.Tasks.Task<AddRecentSearchResponse> AddRecentSearchAsync(AddRecentSearchRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SaveLastSearch", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SaveLastSearchResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        SaveLastSearchResponse SaveLastSearch(SaveLastSearchRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SaveLastSearch", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SaveLastSearchResponse")]
+        System.Threading.Tasks.Task<SaveLastSearchResponse> SaveLastSearchAsync(SaveLastSearchRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateSearchSiteTreeFavouriteItemVM", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateSearchSiteTreeFavouriteItemVMResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        CreateSearchSiteTreeFavouriteItemVMResponse CreateSearchSiteTreeFavouriteItemVM(CreateSearchSiteTreeFavouriteItemVMRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateSearchSiteTreeFavouriteItemVM", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateSearchSiteTreeFavouriteItemVMResponse")]
+        System.Threading.Tasks.Task<CreateSearchSiteTreeFavouriteItemVMResponse> CreateSearchSiteTreeFavouriteItemVMAsync(CreateSearchSiteTreeFavouriteItemVMRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/AddRecentFile", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/AddRecentFileResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        AddRecentFileResponse AddRecentFile(AddRecentFileRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/AddRecentFile", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/AddRecentFileResponse")]
+        System.Threading.Tasks.Task<AddRecentFileResponse> AddRecentFileAsync(AddRecentFileRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateRecentFiles", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateRecentFilesResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        UpdateRecentFilesResponse UpdateRecentFiles(UpdateRecentFilesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateRecentFiles", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateRecentFilesResponse")]
+        System.Threading.Tasks.Task<UpdateRecentFilesResponse> UpdateRecentFilesAsync(UpdateRecentFilesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SaveRecentTree", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SaveRecentTreeResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        SaveRecentTreeResponse SaveRecentTree(SaveRecentTreeRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SaveRecentTree", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SaveRecentTreeResponse")]
+        System.Threading.Tasks.Task<SaveRecentTreeResponse> SaveRecentTreeAsync(SaveRecentTreeRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RenameRecentFile", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RenameRecentFileResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        RenameRecentFileResponse RenameRecentFile(RenameRecentFileRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RenameRecentFile", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RenameRecentFileResponse")]
+        System.Threading.Tasks.Task<RenameRecentFileResponse> RenameRecentFileAsync(RenameRecentFileRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteRecentFile", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteRecentFileResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        DeleteRecentFileResponse DeleteRecentFile(DeleteRecentFileRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteRecentFile", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteRecentFileResponse")]
+        System.Threading.Tasks.Task<DeleteRecentFileResponse> DeleteRecentFileAsync(DeleteRecentFileRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay = true, Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteRecentFiles")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        void DeleteRecentFiles(DeleteRecentFiles request);
+        
+        [System.ServiceModel.OperationContractAttribute(IsOneWay = true, Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteRecentFiles")]
+        System.Threading.Tasks.Task DeleteRecentFilesAsync(DeleteRecentFiles request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRecentFilesFromCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRecentFilesFromCacheResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetRecentFilesFromCacheResponse GetRecentFilesFromCache(GetRecentFilesFromCacheRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRecentFilesFromCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRecentFilesFromCacheResponse")]
+        System.Threading.Tasks.Task<GetRecentFilesFromCacheResponse> GetRecentFilesFromCacheAsync(GetRecentFilesFromCacheRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetProfilingControlContentMaxHeight", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetProfilingControlContentMaxHeightResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        double GetProfilingControlContentMaxHeight();
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetProfilingControlContentMaxHeight", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetProfilingControlContentMaxHeightResponse")]
+        System.Threading.Tasks.Task<double> GetProfilingControlContentMaxHeightAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteRecentFilesAndLocations", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteRecentFilesAndLocationsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        DeleteRecentFilesAndLocationsResponse DeleteRecentFilesAndLocations(DeleteRecentFilesAndLocationsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteRecentFilesAndLocations", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteRecentFilesAndLocationsResponse")]
+        System.Threading.Tasks.Task<DeleteRecentFilesAndLocationsResponse> DeleteRecentFilesAndLocationsAsync(DeleteRecentFilesAndLocationsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SyncMaximumRecentFilesCount", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SyncMaximumRecentFilesCountResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        bool SyncMaximumRecentFilesCount();
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SyncMaximumRecentFilesCount", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SyncMaximumRecentFilesCountResponse")]
+        System.Threading.Tasks.Task<bool> SyncMaximumRecentFilesCountAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearCaches", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearCachesResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        void ClearCaches();
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearCaches", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearCachesResponse")]
+        System.Threading.Tasks.Task ClearCachesAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearServersAndStoreCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearServersAndStoreCacheResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        void ClearServersAndStoreCache();
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearServersAndStoreCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ClearServersAndStoreCacheResponse")]
+        System.Threading.Tasks.Task ClearServersAndStoreCacheAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSearchMasks", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSearchMasksResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetSearchMasksResponse GetSearchMasks(GetSearchMasksRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSearchMasks", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSearchMasksResponse")]
+        System.Threading.Tasks.Task<GetSearchMasksResponse> GetSearchMasksAsync(GetSearchMasksRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSearchMaskByName", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSearchMaskByNameResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetSearchMaskByNameResponse GetSearchMaskByName(GetSearchMaskByNameRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSearchMaskByName", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSearchMaskByNameResponse")]
+        System.Threading.Tasks.Task<GetSearchMaskByNameResponse> GetSearchMaskByNameAsync(GetSearchMaskByNameRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSharePointTree", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSharePointTreeResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetSharePointTreeResponse GetSharePointTree(GetSharePointTreeRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSharePointTree", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSharePointTreeResponse")]
+        System.Threading.Tasks.Task<GetSharePointTreeResponse> GetSharePointTreeAsync(GetSharePointTreeRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SaveSharePointTree", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SaveSharePointTreeResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        SaveSharePointTreeResponse SaveSharePointTree(SaveSharePointTreeRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SaveSharePointTree", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SaveSharePointTreeResponse")]
+        System.Threading.Tasks.Task<SaveSharePointTreeResponse> SaveSharePointTreeAsync(SaveSharePointTreeRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheSharePointTree", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheSharePointTreeResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        CacheSharePointTreeResponse CacheSharePointTree(CacheSharePointTreeRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheSharePointTree", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CacheSharePointTreeResponse")]
+        System.Threading.Tasks.Task<CacheSharePointTreeResponse> CacheSharePointTreeAsync(CacheSharePointTreeRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/NotifyServiceReady", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/NotifyServiceReadyResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        void NotifyServiceReady();
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/NotifyServiceReady", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/NotifyServiceReadyResponse")]
+        System.Threading.Tasks.Task NotifyServiceReadyAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetSearchSiteTreeConfig", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetSearchSiteTreeConfigResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        SetSearchSiteTreeConfigResponse SetSearchSiteTreeConfig(SetSearchSiteTreeConfigRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetSearchSiteTreeConfig", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetSearchSiteTreeConfigResponse")]
+        System.Threading.Tasks.Task<SetSearchSiteTreeConfigResponse> SetSearchSiteTreeConfigAsync(SetSearchSiteTreeConfigRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSearchSiteTreeConfig", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSearchSiteTreeConfigResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetSearchSiteTreeConfigResponse GetSearchSiteTreeConfig(GetSearchSiteTreeConfigRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSearchSiteTreeConfig", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSearchSiteTreeConfigResponse")]
+        System.Threading.Tasks.Task<GetSearchSiteTreeConfigResponse> GetSearchSiteTreeConfigAsync(GetSearchSiteTreeConfigRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetExcludedSiteCollections", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetExcludedSiteCollectionsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        SetExcludedSiteCollectionsResponse SetExcludedSiteCollections(SetExcludedSiteCollectionsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetExcludedSiteCollections", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetExcludedSiteCollectionsResponse")]
+        System.Threading.Tasks.Task<SetExcludedSiteCollectionsResponse> SetExcludedSiteCollectionsAsync(SetExcludedSiteCollectionsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetExcludedSiteCollections", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetExcludedSiteCollectionsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetExcludedSiteCollectionsResponse GetExcludedSiteCollections(GetExcludedSiteCollectionsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetExcludedSiteCollections", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetExcludedSiteCollectionsResponse")]
+        System.Threading.Tasks.Task<GetExcludedSiteCollectionsResponse> GetExcludedSiteCollectionsAsync(GetExcludedSiteCollectionsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetExcludedServers", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetExcludedServersResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        SetExcludedServersResponse SetExcludedServers(SetExcludedServersRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetExcludedServers", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetExcludedServersResponse")]
+        System.Threading.Tasks.Task<SetExcludedServersResponse> SetExcludedServersAsync(SetExcludedServersRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetExcludedServers", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetExcludedServersResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetExcludedServersResponse GetExcludedServers(GetExcludedServersRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetExcludedServers", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetExcludedServersResponse")]
+        System.Threading.Tasks.Task<GetExcludedServersResponse> GetExcludedServersAsync(GetExcludedServersRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetServerCultureInfo", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetServerCultureInfoResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetServerCultureInfoResponse GetServerCultureInfo(GetServerCultureInfoRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetServerCultureInfo", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetServerCultureInfoResponse")]
+        System.Threading.Tasks.Task<GetServerCultureInfoResponse> GetServerCultureInfoAsync(GetServerCultureInfoRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebsCultureInfo", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebsCultureInfoResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetWebsCultureInfoResponse GetWebsCultureInfo(GetWebsCultureInfoRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebsCultureInfo", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebsCultureInfoResponse")]
+        System.Threading.Tasks.Task<GetWebsCultureInfoResponse> GetWebsCultureInfoAsync(GetWebsCultureInfoRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetEffectiveBasePermissionsRaw", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetEffectiveBasePermissionsRawResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetEffectiveBasePermissionsRawResponse GetEffectiveBasePermissionsRaw(GetEffectiveBasePermissionsRawRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetEffectiveBasePermissionsRaw", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetEffectiveBasePermissionsRawResponse")]
+        System.Threading.Tasks.Task<GetEffectiveBasePermissionsRawResponse> GetEffectiveBasePermissionsRawAsync(GetEffectiveBasePermissionsRawRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetTenantId", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetTenantIdResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetTenantIdResponse GetTenantId(GetTenantIdRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetTenantId", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetTenantIdResponse")]
+        System.Threading.Tasks.Task<GetTenantIdResponse> GetTenantIdAsync(GetTenantIdRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetPEFServerUrl", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetPEFServerUrlResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetPEFServerUrlResponse GetPEFServerUrl(GetPEFServerUrlRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetPEFServerUrl", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetPEFServerUrlResponse")]
+        System.Threading.Tasks.Task<GetPEFServerUrlResponse> GetPEFServerUrlAsync(GetPEFServerUrlRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdatePredictiveEmailFilingServer", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdatePredictiveEmailFilingServerResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        UpdatePredictiveEmailFilingServerResponse UpdatePredictiveEmailFilingServer(UpdatePredictiveEmailFilingServerRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdatePredictiveEmailFilingServer", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdatePredictiveEmailFilingServerResponse")]
+        System.Threading.Tasks.Task<UpdatePredictiveEmailFilingServerResponse> UpdatePredictiveEmailFilingServerAsync(UpdatePredictiveEmailFilingServerRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetServerCultureInfo", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetServerCultureInfoResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        SetServerCultureInfoResponse SetServerCultureInfo(SetServerCultureInfoRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetServerCultureInfo", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SetServerCultureInfoResponse")]
+        System.Threading.Tasks.Task<SetServerCultureInfoResponse> SetServerCultureInfoAsync(SetServerCultureInfoRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListViews", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListViewsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetListViewsResponse GetListViews(GetListViewsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListViews", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListViewsResponse")]
+        System.Threading.Tasks.Task<GetListViewsResponse> GetListViewsAsync(GetListViewsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListViews", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListViewsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetLiteListViewsResponse GetLiteListViews(GetLiteListViewsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListViews", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListViewsResponse")]
+        System.Threading.Tasks.Task<GetLiteListViewsResponse> GetLiteListViewsAsync(GetLiteListViewsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteList", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetLiteListResponse GetLiteList(GetLiteListRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteList", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListResponse")]
+        System.Threading.Tasks.Task<GetLiteListResponse> GetLiteListAsync(GetLiteListRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemFromFilePath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemFromFilePathResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetLiteListItemFromFilePathResponse GetLiteListItemFromFilePath(GetLiteListItemFromFilePathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemFromFilePath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemFromFilePathResponse")]
+        System.Threading.Tasks.Task<GetLiteListItemFromFilePathResponse> GetLiteListItemFromFilePathAsync(GetLiteListItemFromFilePathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemFromFolderPath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemFromFolderPathResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetLiteListItemFromFolderPathResponse GetLiteListItemFromFolderPath(GetLiteListItemFromFolderPathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemFromFolderPath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemFromFolderPathResponse")]
+        System.Threading.Tasks.Task<GetLiteListItemFromFolderPathResponse> GetLiteListItemFromFolderPathAsync(GetLiteListItemFromFolderPathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateEntryIdToCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateEntryIdToCacheResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        UpdateEntryIdToCacheResponse UpdateEntryIdToCache(UpdateEntryIdToCacheRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateEntryIdToCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateEntryIdToCacheResponse")]
+        System.Threading.Tasks.Task<UpdateEntryIdToCacheResponse> UpdateEntryIdToCacheAsync(UpdateEntryIdToCacheRequest request);
     }
 }
