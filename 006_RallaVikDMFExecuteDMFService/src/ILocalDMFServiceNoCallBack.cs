@@ -1008,5 +1008,292 @@ namespace RallaVik.DMF.Execute.DMFService {
         
         [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateEntryIdToCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateEntryIdToCacheResponse")]
         System.Threading.Tasks.Task<UpdateEntryIdToCacheResponse> UpdateEntryIdToCacheAsync(UpdateEntryIdToCacheRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DownloadData", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DownloadDataResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        DownloadDataResponse DownloadData(DownloadDataRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DownloadData", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DownloadDataResponse")]
+        System.Threading.Tasks.Task<DownloadDataResponse> DownloadDataAsync(DownloadDataRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/IsEntryIdInCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/IsEntryIdInCacheResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        IsEntryIdInCacheResponse IsEntryIdInCache(IsEntryIdInCacheRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/IsEntryIdInCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/IsEntryIdInCacheResponse")]
+        System.Threading.Tasks.Task<IsEntryIdInCacheResponse> IsEntryIdInCacheAsync(IsEntryIdInCacheRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItems", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetListItemsResponse GetListItems(GetListItemsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItems", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemsResponse")]
+        System.Threading.Tasks.Task<GetListItemsResponse> GetListItemsAsync(GetListItemsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemsWithoutCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemsWithoutCacheResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetListItemsWithoutCacheResponse GetListItemsWithoutCache(GetListItemsWithoutCacheRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemsWithoutCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemsWithoutCacheResponse")]
+        System.Threading.Tasks.Task<GetListItemsWithoutCacheResponse> GetListItemsWithoutCacheAsync(GetListItemsWithoutCacheRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemsByGroupByName", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemsByGroupByNameResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetListItemsByGroupByNameResponse GetListItemsByGroupByName(GetListItemsByGroupByNameRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemsByGroupByName", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemsByGroupByNameResponse")]
+        System.Threading.Tasks.Task<GetListItemsByGroupByNameResponse> GetListItemsByGroupByNameAsync(GetListItemsByGroupByNameRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemsByGroupByName", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemsByGroupByNameResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetLiteListItemsByGroupByNameResponse GetLiteListItemsByGroupByName(GetLiteListItemsByGroupByNameRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemsByGroupByName", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemsByGroupByNameResponse")]
+        System.Threading.Tasks.Task<GetLiteListItemsByGroupByNameResponse> GetLiteListItemsByGroupByNameAsync(GetLiteListItemsByGroupByNameRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRecycleBinItems", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRecycleBinItemsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetRecycleBinItemsResponse GetRecycleBinItems(GetRecycleBinItemsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRecycleBinItems", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetRecycleBinItemsResponse")]
+        System.Threading.Tasks.Task<GetRecycleBinItemsResponse> GetRecycleBinItemsAsync(GetRecycleBinItemsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RestoreFiles", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RestoreFilesResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        RestoreFilesResponse RestoreFiles(RestoreFilesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RestoreFiles", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RestoreFilesResponse")]
+        System.Threading.Tasks.Task<RestoreFilesResponse> RestoreFilesAsync(RestoreFilesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RestoreRecycleBinItems", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RestoreRecycleBinItemsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        RestoreRecycleBinItemsResponse RestoreRecycleBinItems(RestoreRecycleBinItemsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RestoreRecycleBinItems", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RestoreRecycleBinItemsResponse")]
+        System.Threading.Tasks.Task<RestoreRecycleBinItemsResponse> RestoreRecycleBinItemsAsync(RestoreRecycleBinItemsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteRecycleBinItems", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteRecycleBinItemsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        DeleteRecycleBinItemsResponse DeleteRecycleBinItems(DeleteRecycleBinItemsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteRecycleBinItems", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteRecycleBinItemsResponse")]
+        System.Threading.Tasks.Task<DeleteRecycleBinItemsResponse> DeleteRecycleBinItemsAsync(DeleteRecycleBinItemsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RefreshListItems", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RefreshListItemsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        RefreshListItemsResponse RefreshListItems(RefreshListItemsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RefreshListItems", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RefreshListItemsResponse")]
+        System.Threading.Tasks.Task<RefreshListItemsResponse> RefreshListItemsAsync(RefreshListItemsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItems", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetLiteListItemsResponse GetLiteListItems(GetLiteListItemsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItems", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemsResponse")]
+        System.Threading.Tasks.Task<GetLiteListItemsResponse> GetLiteListItemsAsync(GetLiteListItemsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemsWithoutCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemsWithoutCacheResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetLiteListItemsWithoutCacheResponse GetLiteListItemsWithoutCache(GetLiteListItemsWithoutCacheRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemsWithoutCache", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetLiteListItemsWithoutCacheResponse")]
+        System.Threading.Tasks.Task<GetLiteListItemsWithoutCacheResponse> GetLiteListItemsWithoutCacheAsync(GetLiteListItemsWithoutCacheRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RefreshListItemsWithToken", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RefreshListItemsWithTokenResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        RefreshListItemsWithTokenResponse RefreshListItemsWithToken(RefreshListItemsWithTokenRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RefreshListItemsWithToken", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/RefreshListItemsWithTokenResponse")]
+        System.Threading.Tasks.Task<RefreshListItemsWithTokenResponse> RefreshListItemsWithTokenAsync(RefreshListItemsWithTokenRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchWithSortLocation", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchWithSortLocationResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        SearchWithSortLocationResponse SearchWithSortLocation(SearchWithSortLocationRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchWithSortLocation", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchWithSortLocationResponse")]
+        System.Threading.Tasks.Task<SearchWithSortLocationResponse> SearchWithSortLocationAsync(SearchWithSortLocationRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSPRefinersAndSortingLocation", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSPRefinersAndSortingLocationResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        SearchSPRefinersAndSortingLocationResponse SearchSPRefinersAndSortingLocation(SearchSPRefinersAndSortingLocationRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSPRefinersAndSortingLocation", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSPRefinersAndSortingLocationResponse")]
+        System.Threading.Tasks.Task<SearchSPRefinersAndSortingLocationResponse> SearchSPRefinersAndSortingLocationAsync(SearchSPRefinersAndSortingLocationRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchClientOnly", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchClientOnlyResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        SearchClientOnlyResponse SearchClientOnly(SearchClientOnlyRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchClientOnly", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchClientOnlyResponse")]
+        System.Threading.Tasks.Task<SearchClientOnlyResponse> SearchClientOnlyAsync(SearchClientOnlyRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchUsingREST", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchUsingRESTResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        SearchUsingRESTResponse SearchUsingREST(SearchUsingRESTRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchUsingREST", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchUsingRESTResponse")]
+        System.Threading.Tasks.Task<SearchUsingRESTResponse> SearchUsingRESTAsync(SearchUsingRESTRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSharePoint2", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSharePoint2Response")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        SearchSharePoint2Response SearchSharePoint2(SearchSharePoint2Request request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSharePoint2", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSharePoint2Response")]
+        System.Threading.Tasks.Task<SearchSharePoint2Response> SearchSharePoint2Async(SearchSharePoint2Request request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSharePoint2paged", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSharePoint2pagedResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        SearchSharePoint2pagedResponse SearchSharePoint2paged(SearchSharePoint2pagedRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSharePoint2paged", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSharePoint2pagedResponse")]
+        System.Threading.Tasks.Task<SearchSharePoint2pagedResponse> SearchSharePoint2pagedAsync(SearchSharePoint2pagedRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSharePointWithRefiners", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSharePointWithRefinersResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        SearchSharePointWithRefinersResponse SearchSharePointWithRefiners(SearchSharePointWithRefinersRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSharePointWithRefiners", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/SearchSharePointWithRefinersResponse")]
+        System.Threading.Tasks.Task<SearchSharePointWithRefinersResponse> SearchSharePointWithRefinersAsync(SearchSharePointWithRefinersRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CheckReady", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CheckReadyResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        bool CheckReady();
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CheckReady", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CheckReadyResponse")]
+        System.Threading.Tasks.Task<bool> CheckReadyAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/Delete", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        DeleteResponse Delete(DeleteRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/Delete", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/DeleteResponse")]
+        System.Threading.Tasks.Task<DeleteResponse> DeleteAsync(DeleteRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/WriteInformation", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/WriteInformationResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        WriteInformationResponse WriteInformation(WriteInformationRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/WriteInformation", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/WriteInformationResponse")]
+        System.Threading.Tasks.Task<WriteInformationResponse> WriteInformationAsync(WriteInformationRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ItemCacheUpdate", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ItemCacheUpdateResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        ItemCacheUpdateResponse ItemCacheUpdate(ItemCacheUpdateRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ItemCacheUpdate", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/ItemCacheUpdateResponse")]
+        System.Threading.Tasks.Task<ItemCacheUpdateResponse> ItemCacheUpdateAsync(ItemCacheUpdateRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateLiteItem", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateLiteItemResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        UpdateLiteItemResponse UpdateLiteItem(UpdateLiteItemRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateLiteItem", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateLiteItemResponse")]
+        System.Threading.Tasks.Task<UpdateLiteItemResponse> UpdateLiteItemAsync(UpdateLiteItemRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateFromFileName", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateFromFileNameResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        CreateFromFileNameResponse CreateFromFileName(CreateFromFileNameRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateFromFileName", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateFromFileNameResponse")]
+        System.Threading.Tasks.Task<CreateFromFileNameResponse> CreateFromFileNameAsync(CreateFromFileNameRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateFromFilePath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateFromFilePathResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        CreateFromFilePathResponse CreateFromFilePath(CreateFromFilePathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateFromFilePath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateFromFilePathResponse")]
+        System.Threading.Tasks.Task<CreateFromFilePathResponse> CreateFromFilePathAsync(CreateFromFilePathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetUniqueIdFromPath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetUniqueIdFromPathResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetUniqueIdFromPathResponse GetUniqueIdFromPath(GetUniqueIdFromPathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetUniqueIdFromPath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetUniqueIdFromPathResponse")]
+        System.Threading.Tasks.Task<GetUniqueIdFromPathResponse> GetUniqueIdFromPathAsync(GetUniqueIdFromPathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemIdFromPath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemIdFromPathResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetListItemIdFromPathResponse GetListItemIdFromPath(GetListItemIdFromPathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemIdFromPath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemIdFromPathResponse")]
+        System.Threading.Tasks.Task<GetListItemIdFromPathResponse> GetListItemIdFromPathAsync(GetListItemIdFromPathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemsFromSearchResults", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemsFromSearchResultsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetListItemsFromSearchResultsResponse GetListItemsFromSearchResults(GetListItemsFromSearchResultsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemsFromSearchResults", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemsFromSearchResultsResponse")]
+        System.Threading.Tasks.Task<GetListItemsFromSearchResultsResponse> GetListItemsFromSearchResultsAsync(GetListItemsFromSearchResultsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemFromSlimItem", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemFromSlimItemResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetListItemFromSlimItemResponse GetListItemFromSlimItem(GetListItemFromSlimItemRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemFromSlimItem", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetListItemFromSlimItemResponse")]
+        System.Threading.Tasks.Task<GetListItemFromSlimItemResponse> GetListItemFromSlimItemAsync(GetListItemFromSlimItemRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateFolderFromPath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateFolderFromPathResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        CreateFolderFromPathResponse CreateFolderFromPath(CreateFolderFromPathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateFolderFromPath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateFolderFromPathResponse")]
+        System.Threading.Tasks.Task<CreateFolderFromPathResponse> CreateFolderFromPathAsync(CreateFolderFromPathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateItemAndListFromFilePath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateItemAndListFromFilePathResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        CreateItemAndListFromFilePathResponse CreateItemAndListFromFilePath(CreateItemAndListFromFilePathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateItemAndListFromFilePath", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/CreateItemAndListFromFilePathResponse")]
+        System.Threading.Tasks.Task<CreateItemAndListFromFilePathResponse> CreateItemAndListFromFilePathAsync(CreateItemAndListFromFilePathRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteEffectiveBasePermissions", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteEffectiveBasePermissionsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetSiteEffectiveBasePermissionsResponse GetSiteEffectiveBasePermissions(GetSiteEffectiveBasePermissionsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteEffectiveBasePermissions", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetSiteEffectiveBasePermissionsResponse")]
+        System.Threading.Tasks.Task<GetSiteEffectiveBasePermissionsResponse> GetSiteEffectiveBasePermissionsAsync(GetSiteEffectiveBasePermissionsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetThumbnail", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetThumbnailResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetThumbnailResponse GetThumbnail(GetThumbnailRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetThumbnail", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetThumbnailResponse")]
+        System.Threading.Tasks.Task<GetThumbnailResponse> GetThumbnailAsync(GetThumbnailRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebUrlFromUrl", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebUrlFromUrlResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetWebUrlFromUrlResponse GetWebUrlFromUrl(GetWebUrlFromUrlRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebUrlFromUrl", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetWebUrlFromUrlResponse")]
+        System.Threading.Tasks.Task<GetWebUrlFromUrlResponse> GetWebUrlFromUrlAsync(GetWebUrlFromUrlRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetAlternateURLList", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetAlternateURLListResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        GetAlternateURLListResponse GetAlternateURLList(GetAlternateURLListRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetAlternateURLList", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/GetAlternateURLListResponse")]
+        System.Threading.Tasks.Task<GetAlternateURLListResponse> GetAlternateURLListAsync(GetAlternateURLListRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/WebExists", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/WebExistsResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        WebExistsResponse WebExists(WebExistsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/WebExists", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/WebExistsResponse")]
+        System.Threading.Tasks.Task<WebExistsResponse> WebExistsAsync(WebExistsRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateQat", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateQatResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        UpdateQatResponse UpdateQat(UpdateQatRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateQat", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/UpdateQatResponse")]
+        System.Threading.Tasks.Task<UpdateQatResponse> UpdateQatAsync(UpdateQatRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/HasChanges", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/HasChangesResponse")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults = true)]
+        HasChangesResponse HasChanges(HasChangesRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/HasChanges", ReplyAction = "http://rallavik.com.au/localservices/ILocalDMFServiceNoCallBack/HasChangesResponse")]
+        System.Threading.Tasks.Task<HasChangesResponse> HasChangesAsync(HasChangesRequest request);
     }
 }
