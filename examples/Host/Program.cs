@@ -35,6 +35,8 @@ namespace Host
                     Console.WriteLine($"{export.Value.GetType().FullName}: OnInitialized and OnAfterProfiling called");
                 }
             }
+
+            CustomisationExample.Run();
         }
     }
 }
