@@ -37,6 +37,7 @@ namespace Host
             }
 
             CustomisationExample.Run();
+            LocalDMFServiceExample.Run();
         }
     }
 }

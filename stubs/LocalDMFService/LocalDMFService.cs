@@ -1,5 +1,5 @@
-// Stand-in for the DMF host's local DMF service (the service end of ILocalDMFServiceNoCallBack, which the host runs
-// on a named pipe): a WCF ServiceHost on 127.0.0.1 over BasicHttpBinding serving a few of the client's operations
+// Stand-in for the DMF host's local DMF service (the service end of ILocalDMFServiceNoCallBack): a WCF
+// ServiceHost on 127.0.0.1 over BasicHttpBinding serving a few of the client's operations
 // under the same contract name, namespace and actions. Each answer is computed from the request; every licence
 // operation refuses. An operation it doesn't serve is answered with the dispatcher's ActionNotSupported fault.
 using System;
