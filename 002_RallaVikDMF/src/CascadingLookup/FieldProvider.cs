@@ -10,6 +10,7 @@ namespace RallaVik.DMF.CascadingLookup
     using System.Xml.Serialization;
 
     using CascadingLookup.Configuration;
+    using Extensibility;
     using Interop;
     using Interop.Utilities;
     using Internal;
@@ -18,6 +19,11 @@ namespace RallaVik.DMF.CascadingLookup
     ///     Contains methods used to identify content type fields and
     ///     to return field templates.
     /// </summary>
+    [DMFExtension(typeof(ICustomFieldFactory), typeof(FieldProvider),
+        Author = "RallaVik",
+        Name = "RallaVik SLT Cascading List Lookup",
+        MinSupportedVersion = "8.6.12.0",
+        ConfigurationFiles = new[] { "Extensions\\DMFSLTCascadingLookup\\CascadingLookupConfiguration.xml" })]
     public class FieldProvider : ICustomFieldFactory
     {
         /// <summary>

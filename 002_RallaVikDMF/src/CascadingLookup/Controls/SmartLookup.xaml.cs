@@ -60,7 +60,7 @@ namespace RallaVik.DMF.CascadingLookup.Controls
         {
             // Use cascadinglookup.xml if it exists in either the site assets or the solution zip file
             var configurationFile = RallaVik.DMF.Interop.Utilities.DMFConfigurationUtility.GetLocalConfigurationFile(FilePaths.StoreConfigFile);
-            if (configurationFile == null)
+            if (configurationFile == null && File.Exists(FilePaths.FullProgramFilesConfigFilex64))
                 configurationFile = new FileStream(FilePaths.FullProgramFilesConfigFilex64, FileMode.Open, FileAccess.Read);
             if (configurationFile == null)
                 configurationFile = new FileStream(FilePaths.FullProgramFilesConfigFilex86, FileMode.Open, FileAccess.Read);

@@ -250,6 +250,20 @@ namespace RallaVik.DMF.CascadingLookup.Internal
             return values;
         }
 
+        /// <summary>
+        /// Returns the name of the list's first (default) content type. Errors go to the caller.
+        /// </summary>
+        internal static string GetContentType(string siteUrl, string listName)
+        {
+            using (var context = miveRenClientContext.Create(siteUrl))
+            {
+                var contentTypes = context.Web.Lists.GetByTitle(listName).ContentTypes;
+                context.Load(contentTypes);
+                context.ExecuteQuery();
+                return contentTypes.First().Name;
+            }
+        }
+
         internal static string GetParentField(string contentType, LookupConfiguration cascadingLookups)
         {
             var field = "";
