@@ -13,7 +13,7 @@ namespace RallaVik.DMF.Tests
 {
     // The commands of 004 are WPF (RoutedUICommand) and can't load under Mono; these tests cover what
     // they rest on. The collection keeps them apart from other tests that set DMF_SHAREPOINT_DATA.
-    [Collection("DMF_SHAREPOINT_DATA")]
+    [Collection("SharePoint stand-in")]
     public class CreateDocumentTests
     {
         static readonly string DataFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "004");
@@ -238,17 +238,6 @@ namespace RallaVik.DMF.Tests
             Assert.True(AppSettings.DisplayDMFSaveAsInPowerPoint);
             Assert.Equal("yes", AppSettings.DisplayDMFSaveAsInExcelValue);
             Assert.Throws<InvalidOperationException>(() => AppSettings.DisplayDMFSaveAsInExcel);
-        }
-
-        [Fact(Skip = "Mono's Configuration.HasFile is always true, so the compiled defaults are never reached here (they are on .NET Framework)")]
-        public void AppSettingsFallBackToTheCompiledDefaultsWithoutTheConfigFile()
-        {
-            File.WriteAllText(assemblyPath, "");
-
-            Assert.Equal("", AppSettings.AlternateTemplatesPath);
-            Assert.False(AppSettings.DisplayFlatListInDMF);
-            Assert.True(AppSettings.DisplayDMFSaveAsInWord);
-            Assert.Equal("", AppSettings.DisplayDMFSaveAsInWordValue);
         }
 
         [Fact]
