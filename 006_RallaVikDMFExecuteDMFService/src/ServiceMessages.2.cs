@@ -643,10 +643,10 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLiteListDefaultViewNameResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLiteListDefaultViewNameResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class GetLiteListDefaultViewNameResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://rallavik.com.au/localservices", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vendor.example/localservices", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string GetLiteListDefaultViewNameResult;
         
@@ -660,10 +660,10 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="FolderHasDocumentSetContentTypeResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="FolderHasDocumentSetContentTypeResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class FolderHasDocumentSetContentTypeResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://rallavik.com.au/localservices", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vendor.example/localservices", Order=0)]
         public bool FolderHasDocumentSetContentTypeResult;
         
         public FolderHasDocumentSetContentTypeResponse() {
@@ -676,10 +676,10 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="RootFolderHasDocumentSetContentTypeResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RootFolderHasDocumentSetContentTypeResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class RootFolderHasDocumentSetContentTypeResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://rallavik.com.au/localservices", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vendor.example/localservices", Order=0)]
         public bool RootFolderHasDocumentSetContentTypeResult;
         
         public RootFolderHasDocumentSetContentTypeResponse() {
@@ -692,10 +692,10 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="FolderHasCustomFolderContentTypesResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="FolderHasCustomFolderContentTypesResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class FolderHasCustomFolderContentTypesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://rallavik.com.au/localservices", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vendor.example/localservices", Order=0)]
         public bool FolderHasCustomFolderContentTypesResult;
         
         public FolderHasCustomFolderContentTypesResponse() {
@@ -708,10 +708,10 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="RootFolderHasCustomFolderContentTypesResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RootFolderHasCustomFolderContentTypesResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class RootFolderHasCustomFolderContentTypesResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://rallavik.com.au/localservices", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vendor.example/localservices", Order=0)]
         public bool RootFolderHasCustomFolderContentTypesResult;
         
         public RootFolderHasCustomFolderContentTypesResponse() {
@@ -851,10 +851,10 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="RenameItemResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="RenameItemResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class RenameItemResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://rallavik.com.au/localservices", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vendor.example/localservices", Order=0)]
         public bool RenameItemResult;
         
         public RenameItemResponse() {
@@ -867,10 +867,10 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="MoveToResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="MoveToResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class MoveToResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://rallavik.com.au/localservices", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vendor.example/localservices", Order=0)]
         public bool MoveToResult;
         
         public MoveToResponse() {

@@ -698,7 +698,7 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateFavoritesResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="UpdateFavoritesResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class UpdateFavoritesResponse {
         
         public UpdateFavoritesResponse() {
@@ -759,10 +759,10 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateSearchSiteTreeFavouriteItemVMResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateSearchSiteTreeFavouriteItemVMResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class CreateSearchSiteTreeFavouriteItemVMResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://rallavik.com.au/localservices", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vendor.example/localservices", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public TreeItemVM CreateSearchSiteTreeFavouriteItemVMResult;
         
@@ -949,7 +949,7 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteRecentFilesAndLocationsResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteRecentFilesAndLocationsResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class DeleteRecentFilesAndLocationsResponse {
         
         public DeleteRecentFilesAndLocationsResponse() {
@@ -958,10 +958,10 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSearchMasksResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSearchMasksResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class GetSearchMasksResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://rallavik.com.au/localservices", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vendor.example/localservices", Order=0)]
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public SearchMask[] GetSearchMasksResult;
         
@@ -975,10 +975,10 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSearchMaskByNameResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetSearchMaskByNameResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class GetSearchMaskByNameResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://rallavik.com.au/localservices", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vendor.example/localservices", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public SearchMask GetSearchMaskByNameResult;
         
@@ -1070,7 +1070,7 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SetSearchSiteTreeConfigResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SetSearchSiteTreeConfigResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class SetSearchSiteTreeConfigResponse {
         
         public SetSearchSiteTreeConfigResponse() {
@@ -1113,7 +1113,7 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SetExcludedSiteCollectionsResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SetExcludedSiteCollectionsResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class SetExcludedSiteCollectionsResponse {
         
         public SetExcludedSiteCollectionsResponse() {
@@ -1156,7 +1156,7 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SetExcludedServersResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SetExcludedServersResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class SetExcludedServersResponse {
         
         public SetExcludedServersResponse() {
@@ -1386,7 +1386,7 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="SetServerCultureInfoResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="SetServerCultureInfoResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class SetServerCultureInfoResponse {
         
         public SetServerCultureInfoResponse() {
@@ -1395,10 +1395,10 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLiteListResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLiteListResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class GetLiteListResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://rallavik.com.au/localservices", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vendor.example/localservices", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public miveRenLiteList GetLiteListResult;
         
@@ -1412,10 +1412,10 @@ namespace RallaVik.DMF.Execute.DMFService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLiteListItemFromFilePathResponse", WrapperNamespace="http://rallavik.com.au/localservices", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="GetLiteListItemFromFilePathResponse", WrapperNamespace="http://vendor.example/localservices", IsWrapped=true)]
     public partial class GetLiteListItemFromFilePathResponse {
         
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://rallavik.com.au/localservices", Order=0)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vendor.example/localservices", Order=0)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public System.Xml.XmlElement GetLiteListItemFromFilePathResult;
         

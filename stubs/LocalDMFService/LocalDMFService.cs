@@ -92,7 +92,7 @@ namespace RallaVik.DMF.Stubs.LocalDMFService
             new LocalTimeToUtcResponse(TimeZoneInfo.ConvertTimeToUtc(DateTime.SpecifyKind(request.localDateTime, DateTimeKind.Unspecified), webTimeZone));
 
         public UtcToLocalTimeResponse UtcToLocalTime(UtcToLocalTimeRequest request) =>
-            new UtcToLocalTimeResponse(DateTime.SpecifyKind(TimeZoneInfo.ConvertTimeFromUtc(request.utcDateTime.ToUniversalTime(), webTimeZone), DateTimeKind.Unspecified));
+            new UtcToLocalTimeResponse(DateTime.SpecifyKind(TimeZoneInfo.ConvertTimeFromUtc(request.utcDateTime.Kind == DateTimeKind.Local ? request.utcDateTime.ToUniversalTime() : DateTime.SpecifyKind(request.utcDateTime, DateTimeKind.Utc), webTimeZone), DateTimeKind.Unspecified));
 
         // The licence operations: no licence is held here.
         public GetRallaVikLicenceResponse GetRallaVikLicence(GetRallaVikLicenceRequest request) => new GetRallaVikLicenceResponse(null);

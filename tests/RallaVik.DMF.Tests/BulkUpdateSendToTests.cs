@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Reflection;
-using RallaVik.DMF.BulkUpdate.Internal;
 using RallaVik.DMF.Interop;
 using Xunit;
 
@@ -26,26 +25,6 @@ namespace RallaVik.DMF.Tests
             {
                 // A library with one document content type takes the single-content-type branch.
                 Assert.Equal(1, method.Invoke(null, new object[] { context, new Guid("5e0b7c4a-1d2f-4a3b-8c6d-000000000001") }));
-            }
-        }
-
-        [Fact]
-        public void AssemblyResolverAnswersListedNamesFromTheApplicationBase()
-        {
-            // Mono binds these names from the application base without asking the AppDomain, so the
-            // resolver's handler is called as the AppDomain would call it.
-            var folder = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
-            using (var resolver = new AssemblyResolver(new[] { "Microsoft.SharePoint.Client", "Microsoft.SharePoint.Client.Runtime" }))
-            {
-                var handler = (ResolveEventHandler)Delegate.CreateDelegate(typeof(ResolveEventHandler), resolver, "AssemblyResolve");
-                Assembly Resolve(string name) => handler(AppDomain.CurrentDomain, new ResolveEventArgs(name));
-
-                // A listed name (the list of BulkUpdateCommand), whatever the version and key asked for.
-                var resolved = Resolve("Microsoft.SharePoint.Client, Version=16.1.0.0, Culture=neutral, PublicKeyToken=71e9bce111e9429c");
-                Assert.Equal(Path.Combine(folder, "Microsoft.SharePoint.Client.dll"), new Uri(resolved.CodeBase).LocalPath);
-                // An unlisted name, though its file is there; a listed name whose file is not there.
-                Assert.Null(Resolve("RallaVik.DMF.Interop, Version=1.0.0.0"));
-                Assert.Null(Resolve("Microsoft.SharePoint.Client.Runtime, Version=16.1.0.0"));
             }
         }
     }

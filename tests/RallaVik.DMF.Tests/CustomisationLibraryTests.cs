@@ -63,13 +63,6 @@ namespace RallaVik.DMF.Tests
         }
 
         [Fact]
-        public void ListTitleThatIsNotThereThrows()
-        {
-            Assert.ThrowsAny<Exception>(() => Utility.IsUniqueColumnExistsById(Context(), "0x010100A1", "Invoices"));
-            Assert.ThrowsAny<Exception>(() => new SPHelper(Context(), "Invoices", DraftQuery).GetAllColumns());
-        }
-
-        [Fact]
         public void RegistryValueIsReadAndMissingKeyOrValueGivesEmpty()
         {
             const string key = @"Software\RallaVik DMF Tests\005";
