@@ -88,6 +88,8 @@ namespace Microsoft.SharePoint.Client
 
         public string Title => Element.Attr("Title");
 
+        internal bool IsDMFLite => (bool?)Element.Attribute("DMFLite") ?? false;
+
         public ListCollection Lists => new ListCollection(Context, Element);
 
         public Folder GetFolderByServerRelativeUrl(string serverRelativeUrl)
@@ -131,6 +133,10 @@ namespace Microsoft.SharePoint.Client
         public Guid Id => new Guid(Element.Attr("Id"));
 
         public string Title => Element.Attr("Title");
+
+        // The list's root folder: its shortest folder.
+        internal string ServerRelativeUrl => Element.Elements("Folder").Select(f => f.Attr("ServerRelativeUrl"))
+            .OrderBy(u => u.Length).Found("The root folder of list " + Title);
 
         public ViewCollection Views => new ViewCollection(Context, Element);
 
@@ -291,6 +297,12 @@ namespace Microsoft.SharePoint.Client
         internal Field(ClientContext context, XElement element) : base(context, element) { }
 
         internal string InternalName => Element.Attr("InternalName");
+
+        internal string Title => Element.Attr("Title");
+
+        internal string TypeAsString => Element.Attr("Type") ?? "Text";
+
+        internal bool Hidden => (bool?)Element.Attribute("Hidden") ?? false;
 
         public bool EnforceUniqueValues => (bool?)Element.Attribute("EnforceUniqueValues") ?? false;
     }

@@ -4,10 +4,10 @@
 // Data file format. The environment variable DMF_SHAREPOINT_DATA holds the path of the file:
 //
 //   <SharePoint>
-//     <Web Url="http://sharepoint.test/sites/demo" Title="Demo Site">
+//     <Web Url="http://sharepoint.test/sites/demo" Title="Demo Site" DMFLite="false">
 //       <List Id="6f1c2a0e-0000-4000-8000-000000000001" Title="Documents">
 //         <View Title="All Documents"><![CDATA[<Where>...</Where>]]></View>
-//         <Field InternalName="DocNo" Title="Document Number" EnforceUniqueValues="true" />
+//         <Field InternalName="DocNo" Title="Document Number" Type="Text" Hidden="false" EnforceUniqueValues="true" />
 //         <ContentType Id="0x010100AA" Name="Contract">
 //           <FieldRef Name="DocNo" />
 //         </ContentType>
@@ -23,12 +23,14 @@
 //   </SharePoint>
 //
 // - Web: a site; a ClientContext takes the web whose Url is the longest prefix of its url. Title is Web.Title.
+//   DMFLite (default false): whether the site is on a DMF Lite server (the host's properties dialog reads it).
 // - List: Id and Title; a View's text is its ViewQuery; Field InternalName and Title (GetByInternalNameOrTitle),
+//   Type (the field's type name, e.g. Text, User, UserMulti; default Text), Hidden (default false),
 //   EnforceUniqueValues (default false); a ContentType's fields are FieldRefs to the list's fields by InternalName.
 // - Item: Id; each Value is one entry of ListItem.FieldValues (a string). A taxonomy value set through
 //   TaxonomyField.SetFieldValueByValue is kept as <Value Name=".." TermGuid=".." WssId="..">Label</Value>.
 // - Folder: ServerRelativeUrl (unescaped), ItemId (optional) = the Id of the folder's list item in the same list,
-//   Property elements = the folder's property bag (Folder.Properties).
+//   Property elements = the folder's property bag (Folder.Properties). The list's shortest folder is its root folder.
 // The file is read once into memory; it is read again when the variable names another path. ExecuteQuery writes
 // staged item values into that memory copy only, never back to the file.
 using System;

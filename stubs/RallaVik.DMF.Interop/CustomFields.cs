@@ -1,12 +1,16 @@
 // Stand-in for the DMF host SDK's custom field types (ICustomFieldFactory, CustomField, ICustomFieldElement,
 // CustomFieldElementContext, CustomFieldUtility and the field values in RallaVik.DMF.Interop.Types).
-// The values the host would supply (field, list, item, field values) are plain settable properties.
+// An element's context takes what the host's properties dialog (DMFItemPropertiesDialog) hands it: the
+// field of the value it shows, and the dialog's list and values.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Media;
+using System.Windows.Threading;
+using RallaVik.DMF.Extensibility;
+using RallaVik.DMF.Extensibility.Profiling;
 using RallaVik.DMF.Interop.Types;
 
 namespace RallaVik.DMF.Interop
@@ -56,21 +60,22 @@ namespace RallaVik.DMF.Interop
 
         public event EventHandler Loaded;
 
-        public DMFField Field { get; set; } = new DMFField();
+        // The field of the value the element shows (its data context).
+        public DMFField Field => ((element as FrameworkElement)?.DataContext as FieldValue)?.Field;
 
-        public DMFList List { get; set; } = new DMFList();
+        public DMFList List => Dialog?.List;
 
-        // Null for a new item.
-        public object ListItem { get; set; }
+        // Null: the dialog takes new values.
+        public object ListItem => null;
 
-        public IEnumerable<FieldValue> FieldValues { get; set; } = new FieldValue[0];
+        public IEnumerable<FieldValue> FieldValues => Dialog?.FieldValues ?? Enumerable.Empty<FieldValue>();
 
-        // Gives the element's field its value entry (an empty one when the host supplied none), then raises Loaded.
+        private DMFItemPropertiesDialog Dialog => CustomFieldUtility.TryFindParent<DMFItemPropertiesDialog>((DependencyObject)element);
+
+        // Raises Loaded once the caller has returned, through the element's dispatcher.
         public void InitFieldValue()
         {
-            if (!FieldValues.Any(v => v.Field?.InternalName == Field.InternalName))
-                FieldValues = FieldValues.Concat(new[] { new FieldValue { Field = Field } }).ToList();
-            Loaded?.Invoke(element, EventArgs.Empty);
+            ((DispatcherObject)element).Dispatcher.BeginInvoke(new Action(() => Loaded?.Invoke(element, EventArgs.Empty)));
         }
     }
 
@@ -91,11 +96,30 @@ namespace RallaVik.DMF.Interop
 
 namespace RallaVik.DMF.Interop.Types
 {
-    public class DMFField
+    public class DMFField : ISPField
     {
         public string InternalName { get; set; }
 
         public string DisplayName { get; set; }
+
+        public string Type { get; set; } = "Text";
+
+        public bool Hidden { get; set; }
+
+        public bool ReadOnly { get; }
+
+        public bool Sealed { get; }
+
+        public bool ShowInEditForm { get; set; }
+    }
+
+    public class DMFContentType : ISPContentType
+    {
+        public string Id { get; set; }
+
+        public string Name { get; set; }
+
+        public DMFField[] Fields { get; set; }
     }
 
     public class DMFList
@@ -106,11 +130,16 @@ namespace RallaVik.DMF.Interop.Types
         public string Url { get; set; }
     }
 
-    public class FieldValue : INotifyPropertyChanged
+    public class FieldValue : IFieldValue
     {
         private string displayValue;
 
         public DMFField Field { get; set; }
+
+        ISPField IFieldValue.Field => Field;
+
+        // The value as entered.
+        public string Value => DisplayValue;
 
         public string DisplayValue
         {
