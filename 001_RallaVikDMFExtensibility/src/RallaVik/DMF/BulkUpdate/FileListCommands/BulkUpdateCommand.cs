@@ -189,13 +189,14 @@ public partial class BulkUpdateCommand : RoutedUICommand, IExternalItemCommand, 
 
                             var progressIndicator = new ProgressWindow();
                             progressIndicator.Show();
+                            var failedCount = 0;
 
                             void updateFileProperties()
                             {
-                                // One try wraps the whole loop, so an exception stops it and the
-                                // items after the failing one are not updated. The exception is
-                                // logged and not rethrown, so the progress window still closes and
-                                // the list still refreshes.
+                                // Each item has its own try, so a failing item is logged and
+                                // counted and the loop goes on with the rest. Exceptions are not
+                                // rethrown, so the progress window still closes and the list still
+                                // refreshes.
                                 try
                                 {
                                     // Lite items go through the shared client context and target
@@ -205,14 +206,30 @@ public partial class BulkUpdateCommand : RoutedUICommand, IExternalItemCommand, 
                                     {
                                         foreach (var item in command.selectedItems)
                                         {
-                                            LiteServerUtils.UpdateFileProperties(context, item, fieldValues, targetList);
+                                            try
+                                            {
+                                                LiteServerUtils.UpdateFileProperties(context, item, fieldValues, targetList);
+                                            }
+                                            catch (Exception ex)
+                                            {
+                                                Logging.LogError(ex);
+                                                failedCount++;
+                                            }
                                         }
                                     }
                                     else
                                     {
                                         foreach (var item in command.selectedItems)
                                         {
-                                            DMFItemUtility.UpdateFileProperties(item.FullFilePath, item.UniqueID, fieldValues);
+                                            try
+                                            {
+                                                DMFItemUtility.UpdateFileProperties(item.FullFilePath, item.UniqueID, fieldValues);
+                                            }
+                                            catch (Exception ex)
+                                            {
+                                                Logging.LogError(ex);
+                                                failedCount++;
+                                            }
                                         }
                                     }
                                 }
@@ -230,6 +247,11 @@ public partial class BulkUpdateCommand : RoutedUICommand, IExternalItemCommand, 
                             progressIndicator.Close();
 
                             listContents.RefreshFiles();
+
+                            if (failedCount > 0)
+                            {
+                                _ = MessageBox.Show($"{failedCount} of {command.selectedItems.Count()} files could not be updated.", "Bulk Update Command", MessageBoxButton.OK, MessageBoxImage.Warning);
+                            }
 
                             progressIndicator = null;
                         }
