@@ -100,8 +100,8 @@ namespace RallaVik.DMF.CascadingLookup.Controls
                 else if (CascadingLookups.cascadinglookup.FirstOrDefault(f => f.contenttype == _contentType) != null &&
                       CascadingLookups.cascadinglookup.FirstOrDefault(f => f.childfield.name == _fieldInternalName) != null)
                 {
-                    // The parent is matched on its display name against _parentfieldInternalName.
-                    FieldValue parentField = FieldContext.FieldValues.FirstOrDefault((x) => x.Field.DisplayName == _parentfieldInternalName);
+                    // The parent is matched on its internal name against _parentfieldInternalName.
+                    FieldValue parentField = FieldContext.FieldValues.FirstOrDefault((x) => x.Field.InternalName == _parentfieldInternalName);
                     if (parentField != null)
                     {
                         string parentValue = ((FieldValue)parentField).DisplayValue;
@@ -213,10 +213,13 @@ namespace RallaVik.DMF.CascadingLookup.Controls
                 {
                     _listName = this.FieldContext.List.Title;
                     // The last URL segment is stripped, case-insensitively, and the result is
-                    // unescaped. For example, ".../sites/a/Docs" becomes ".../sites/a/". Every
-                    // occurrence of that segment text is removed, not only the trailing one.
+                    // unescaped. For example, ".../sites/a/Docs" becomes ".../sites/a/". Only the
+                    // last occurrence of that segment text is removed.
+                    string listUrl = FieldContext.List.Url.ToLower();
+                    string lastSegment = new Uri(FieldContext.List.Url).Segments.LastOrDefault().ToLower();
+                    int segmentIndex = listUrl.LastIndexOf(lastSegment, StringComparison.Ordinal);
                     _siteUrl = Uri.UnescapeDataString
-                        (FieldContext.List.Url.ToLower().Replace(new Uri(FieldContext.List.Url).Segments.LastOrDefault().ToLower(), ""));
+                        (segmentIndex >= 0 ? listUrl.Remove(segmentIndex, lastSegment.Length) : listUrl);
                     _contentType = Utility.GetContentType(_siteUrl, _listName);
                     _fieldInternalName = this.FieldContext.Field.InternalName;
                     // The parent field name comes from configuration by content type, so it is
@@ -238,7 +241,7 @@ namespace RallaVik.DMF.CascadingLookup.Controls
             {
                 // Tag holds the chosen value. It is only reassigned when the typed or selected
                 // text differs from it.
-                if(this.Tag.ToString()!=this.DMF_SLT_Lookup.Text)
+                if(this.Tag == null || this.Tag.ToString()!=this.DMF_SLT_Lookup.Text)
                 this.Tag = this.DMF_SLT_Lookup.Text;
             }
             catch (Exception ex)

@@ -26,8 +26,6 @@ namespace RallaVik.DMF.CascadingLookup.Controls
         public CustomFieldElementContext FieldContext { get; private set; }
         /// <summary>
         /// Filled in by EnsureFieldInit when the control loads and empty until then.
-        /// _parentfieldInternalName is matched against a field's DisplayName below, not its
-        /// InternalName.
         /// </summary>
         public string _listName { get; set; }
         public string _contentType { get; set; }
@@ -179,7 +177,7 @@ namespace RallaVik.DMF.CascadingLookup.Controls
                     {
                         // The parent's current display value filters the child list. If the parent
                         // is not among FieldValues, the child gets no items and no change handler.
-                        var parentValue = FieldContext.FieldValues.FirstOrDefault(x => x.Field.DisplayName == _parentfieldInternalName);
+                        var parentValue = FieldContext.FieldValues.FirstOrDefault(x => x.Field.InternalName == _parentfieldInternalName);
                         if (parentValue != null)
                         {
                             var parentFilter = parentValue.DisplayValue;
@@ -314,9 +312,12 @@ namespace RallaVik.DMF.CascadingLookup.Controls
                 if (FieldContext != null)
                 {
                     _listName = FieldContext.List.Title;
-                    // Lowercases the whole list URL and removes every occurrence of its last path
+                    // Lowercases the whole list URL and removes the last occurrence of its last path
                     // segment, e.g. "/sites/Team/Docs" becomes "/sites/team/".
-                    _siteUrl = Uri.UnescapeDataString(FieldContext.List.Url.ToLower().Replace(new Uri(FieldContext.List.Url).Segments.LastOrDefault().ToLower(), ""));
+                    string listUrl = FieldContext.List.Url.ToLower();
+                    string lastSegment = new Uri(FieldContext.List.Url).Segments.LastOrDefault().ToLower();
+                    int segmentIndex = listUrl.LastIndexOf(lastSegment, StringComparison.Ordinal);
+                    _siteUrl = Uri.UnescapeDataString(segmentIndex >= 0 ? listUrl.Remove(segmentIndex, lastSegment.Length) : listUrl);
                     _contentType = GetContentType();
                     _fieldInternalName = FieldContext.Field.InternalName;
                     _parentfieldInternalName = Utility.GetParentField(_contentType, CascadingLookups);
@@ -383,7 +384,7 @@ namespace RallaVik.DMF.CascadingLookup.Controls
             {
                 // Tag holds the control's current value, taken from the combo text or the text
                 // box.
-                if (Tag.ToString() != MV_Lookup.Text)
+                if (Tag == null || Tag.ToString() != MV_Lookup.Text)
                 {
                     Tag = MV_Lookup.Text;
                 }
@@ -489,7 +490,7 @@ namespace RallaVik.DMF.CascadingLookup.Controls
                     CustomisationDefaults.SaveDefault(Control.ComboBox, _fieldInternalName, MV_Lookup.Text, _contentType);
                 else
                 {
-                    var parentFilter = FieldContext.FieldValues.FirstOrDefault(x => x.Field.DisplayName == _parentfieldInternalName);
+                    var parentFilter = FieldContext.FieldValues.FirstOrDefault(x => x.Field.InternalName == _parentfieldInternalName);
                     // The parent's default is its current display value on the form, not a value
                     // chosen from its list.
                     CustomisationDefaults.SaveDefault(Control.ComboBox, _parentfieldInternalName, parentFilter.DisplayValue, _contentType);
