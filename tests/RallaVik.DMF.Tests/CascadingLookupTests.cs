@@ -194,7 +194,7 @@ namespace RallaVik.DMF.Tests
             Registry.CurrentUser.DeleteSubKeyTree(KeyPath);
             try
             {
-                Assert.Null(CustomisationDefaultsRegistry.GetDefaults().item);
+                Assert.Empty(CustomisationDefaultsRegistry.GetDefaults().item);
                 CustomisationDefaultsRegistry.SaveDefaults(new PersonalDefaults { item = seed });
                 Assert.Null(Registry.CurrentUser.OpenSubKey(KeyPath));
             }

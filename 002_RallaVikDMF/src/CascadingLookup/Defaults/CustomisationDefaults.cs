@@ -140,7 +140,7 @@ namespace RallaVik.DMF.CascadingLookup.Defaults
 
                 string defaults;
                 // A missing key makes root or key null; the NullReferenceException is logged and
-                // an empty PersonalDefaults with a null item list is returned.
+                // an empty PersonalDefaults with an empty item list is returned.
                 using (var root = Registry.CurrentUser.OpenSubKey($@"{RegistryPath.RallaVikCustomisationRoot}", true))
                 {
 
@@ -162,6 +162,7 @@ namespace RallaVik.DMF.CascadingLookup.Defaults
             catch (Exception ex)
             {
                 Logging.LogError(ex);
+                r.item = new List<DefaultsItem>();
             }
 
             return r;
