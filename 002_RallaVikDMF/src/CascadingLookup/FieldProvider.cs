@@ -37,8 +37,8 @@ namespace RallaVik.DMF.CascadingLookup
         /// </summary>
         static FieldProvider()
         {
-            // Any exception here is only logged, which leaves sltFields null; GetFieldTypes would
-            // then throw when it enumerates it.
+            // Any exception here is logged and leaves sltFields empty, so GetFieldTypes then
+            // returns no fields.
             try
             {
                 var lookupConfiguration = DMFConfigurationUtility.GetLocalConfigurationFile(FilePaths.StoreConfigFile);
@@ -69,6 +69,7 @@ namespace RallaVik.DMF.CascadingLookup
             catch (Exception ex)
             {
                 Logging.LogError(ex);
+                sltFields = new HashSet<string>();
             }
         }
 
