@@ -106,7 +106,7 @@ namespace RallaVik.DMF.Tests
         {
             var config = Read(File.OpenRead(Shipped));
 
-            // The view keeps active items only (no West); duplicates collapse.
+            // The view keeps active items only (no West); duplicates collapse; an item without a City gives none.
             Assert.Equal(new[] { "North", "South" }, Utility.GetFirstLookupValues("Document", config).OrderBy(v => v));
             Assert.Equal(new[] { "Bergen", "Oslo" }, Utility.GetSecondLookupValues("Document", config, "North").OrderBy(v => v));
             Assert.Empty(Utility.GetSecondLookupValues("Document", config, "East"));

@@ -182,12 +182,16 @@ namespace RallaVik.DMF.CascadingLookup.Internal
                             var itemFieldVals = item.FieldValues;
                             foreach (KeyValuePair<string, object> itemFieldVal in itemFieldVals)
                             {
-                                // A null parent value throws NullReferenceException here.
-                                if (itemFieldVal.Key == lookuplist && itemFieldVal.Value.ToString() == parentFilter)
+                                // A null parent value is skipped.
+                                if (itemFieldVal.Key == lookuplist && itemFieldVal.Value != null && itemFieldVal.Value.ToString() == parentFilter)
                                 {
                                     // If the child field is absent from the item, FirstOrDefault
-                                    // gives a default pair with a null Value and ToString throws.
-                                    values.Add(itemFieldVals.FirstOrDefault(f => f.Key == listChildField).Value.ToString());
+                                    // gives a default pair with a null Value, which is skipped.
+                                    var childValue = itemFieldVals.FirstOrDefault(f => f.Key == listChildField).Value;
+                                    if (childValue != null)
+                                    {
+                                        values.Add(childValue.ToString());
+                                    }
                                 }
                             }
                         }
@@ -237,7 +241,7 @@ namespace RallaVik.DMF.CascadingLookup.Internal
                             var itemFieldVals = item.FieldValues;
                             foreach (KeyValuePair<string, object> itemFieldVal in itemFieldVals)
                             {
-                                if (itemFieldVal.Key == lookuplist)
+                                if (itemFieldVal.Key == lookuplist && itemFieldVal.Value != null)
                                 {
                                     values.Add(itemFieldVal.Value.ToString());
                                 }
