@@ -16,6 +16,7 @@ namespace RallaVik.DMF.CreateDocument.Helpers
         { 
             var memoryStream = new MemoryStream();
             bitmap.Save(memoryStream, ImageFormat.Png);
+            memoryStream.Position = 0;
 
             return BitmapFrame.Create(memoryStream);
             
