@@ -17,7 +17,7 @@ namespace RallaVik.DMF.CreateDocument.Helpers
         {
             try
             {
-                app.Activate();
+                ((_Explorer)app.ActiveExplorer()).Activate();
             }
             catch (COMException Ex)
             {
