@@ -51,10 +51,10 @@ namespace RallaVik.DMF.CreateDocument.Helpers
             // updating it.
             try
             {
-                wdDocPropsType.InvokeMember(@"Item", System.Reflection.BindingFlags.GetProperty, null, wdDocProps,
+                object existingProp = wdDocPropsType.InvokeMember(@"Item", System.Reflection.BindingFlags.GetProperty, null, wdDocProps,
                     new object[] { name });
-                object[] oDocPara = { name, value };
-                wdDocPropsType.InvokeMember(@"Item", System.Reflection.BindingFlags.SetProperty, null, wdDocProps,
+                object[] oDocPara = { value };
+                existingProp.GetType().InvokeMember(@"Value", System.Reflection.BindingFlags.SetProperty, null, existingProp,
                     oDocPara);
             }
             catch
