@@ -109,13 +109,16 @@ namespace RallaVik.DMF.Tests
         {
             var templates = new XMLHelper(Path.Combine(DataFolder, "SharePointTemplatesConfig.xml")).Read();
 
-            Assert.Equal(2, templates.Count);
+            Assert.Equal(3, templates.Count);
             var budget = templates[0];
             Assert.Equal(" Budget ", budget.TemplateName);
             Assert.Equal("TRUE", budget.DisplayDMFSaveAsInExcel);
             Assert.Equal("", budget.SilentSaveContentType);
             Assert.Equal("RallaVik.DMF.Excel", budget.ExcelAddInProgId);
-            var memo = templates[1];
+            // Letter has no SilentSaveContentType or WordAddInProgId of its own.
+            var letter = templates[1];
+            Assert.Equal(("true", "", ""), (letter.DisplayDMFSaveAsInWord, letter.SilentSaveContentType, letter.WordAddInProgId));
+            var memo = templates[2];
             Assert.Equal("Memo", memo.TemplateName);
             Assert.Equal("false", memo.DisplayDMFSaveAsInWord);
             Assert.Equal("Memo", memo.SilentSaveContentType);

@@ -77,39 +77,38 @@ namespace RallaVik.DMF.CreateDocument.Helpers
                 var xmlDocument = new XmlDocument();
                 var fileStream = new FileStream(Filepath, FileMode.Open, FileAccess.Read);
                 xmlDocument.Load(fileStream);
-                // Each setting is taken from the i-th element of its own tag across the whole
-                // document, not from inside the i-th Template; this pairs correctly only if every
-                // Template has each child element exactly once and in the same order. With fewer
-                // setting elements than Templates, the indexer gives null and InnerText throws.
+                // Each setting is taken from inside its own Template; a Template that lacks a
+                // setting element gives an empty value for that setting.
                 var nodeList = xmlDocument.GetElementsByTagName(@"Template");
                 for (var i = 0; i < nodeList.Count; i++)
                 {
                     // A Template without a Name attribute gives an empty name.
-                    templateName = ((XmlElement) xmlDocument.GetElementsByTagName(@"Template")[i]).GetAttribute(@"Name");
+                    var templateElement = (XmlElement) nodeList[i];
+                    templateName = templateElement.GetAttribute(@"Name");
                     var displayDMFSaveAsInWordElement =
-                        (XmlElement) xmlDocument.GetElementsByTagName(@"DisplayDMFSaveAsInWord")[i];
+                        (XmlElement) templateElement.GetElementsByTagName(@"DisplayDMFSaveAsInWord")[0];
                     var displayDMFSaveAsInExcelElement =
-                        (XmlElement) xmlDocument.GetElementsByTagName(@"DisplayDMFSaveAsInExcel")[i];
+                        (XmlElement) templateElement.GetElementsByTagName(@"DisplayDMFSaveAsInExcel")[0];
                     var displayDMFSaveAsInPowerPointElement =
-                        (XmlElement) xmlDocument.GetElementsByTagName(@"DisplayDMFSaveAsInPowerPoint")[i];
+                        (XmlElement) templateElement.GetElementsByTagName(@"DisplayDMFSaveAsInPowerPoint")[0];
                     var silentSaveContentTypeElement =
-                        (XmlElement) xmlDocument.GetElementsByTagName(@"SilentSaveContentType")[i];
+                        (XmlElement) templateElement.GetElementsByTagName(@"SilentSaveContentType")[0];
                     var wordAddInProgIdElement =
-                        (XmlElement) xmlDocument.GetElementsByTagName(@"WordAddInProgId")[i];
+                        (XmlElement) templateElement.GetElementsByTagName(@"WordAddInProgId")[0];
                     var excelAddInProgIdElement =
-                        (XmlElement) xmlDocument.GetElementsByTagName(@"ExcelAddInProgId")[i];
+                        (XmlElement) templateElement.GetElementsByTagName(@"ExcelAddInProgId")[0];
                     var powerPointAddInProgIdElement =
-                        (XmlElement)xmlDocument.GetElementsByTagName(@"PowerPointAddInProgId")[i];
+                        (XmlElement)templateElement.GetElementsByTagName(@"PowerPointAddInProgId")[0];
 
                     objects.Add(new SharePointTemplates(
                         templateName,
-                        displayDMFSaveAsInWordElement.InnerText,
-                        displayDMFSaveAsInExcelElement.InnerText,
-                        displayDMFSaveAsInPowerPointElement.InnerText,
-                        silentSaveContentTypeElement.InnerText, 
-                        wordAddInProgIdElement.InnerText,
-                        excelAddInProgIdElement.InnerText,
-                        powerPointAddInProgIdElement.InnerText));
+                        displayDMFSaveAsInWordElement?.InnerText ?? string.Empty,
+                        displayDMFSaveAsInExcelElement?.InnerText ?? string.Empty,
+                        displayDMFSaveAsInPowerPointElement?.InnerText ?? string.Empty,
+                        silentSaveContentTypeElement?.InnerText ?? string.Empty, 
+                        wordAddInProgIdElement?.InnerText ?? string.Empty,
+                        excelAddInProgIdElement?.InnerText ?? string.Empty,
+                        powerPointAddInProgIdElement?.InnerText ?? string.Empty));
                 }
                 // Reached only when every template reads without an exception.
                 fileStream.Close();

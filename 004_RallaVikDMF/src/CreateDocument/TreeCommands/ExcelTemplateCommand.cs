@@ -88,7 +88,7 @@ namespace RallaVik.DMF.CreateDocument.TreeCommands
                     }
 
                     // Order matters: the save-as flag wins over the silent-save settings. Only the
-                    // text "true" in any case turns it on; a null value here would throw.
+                    // text "true" in any case turns it on.
                     if (sharePointTemplates.Exists(x => x.TemplateName.Trim() == IOHelper.NameWithoutExtension(this.Template).Trim() && ((x.DisplayDMFSaveAsInExcel.ToLower().Trim()) == "true")))
                     {
                         app.Workbooks.Add(this.Template.FullName.Trim());

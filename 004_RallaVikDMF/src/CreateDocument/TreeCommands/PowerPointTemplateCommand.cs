@@ -86,7 +86,7 @@ namespace RallaVik.DMF.CreateDocument.TreeCommands
                           return;
                       }
                       // The save-as flag is checked before the silent-save settings; only "true"
-                      // in any case turns it on, and a null value throws.
+                      // in any case turns it on.
                       if (sharePointTemplates.Exists(x => x.TemplateName.Trim() == IOHelper.NameWithoutExtension(Template).Trim() && (x.DisplayDMFSaveAsInPowerPoint.ToLower().Trim() == "true")))
                       {
                           // Arguments are ReadOnly false, Untitled false, WithWindow true, so the
