@@ -89,9 +89,9 @@ namespace RallaVik.DMF.CreateDocument.TreeCommands
                       // in any case turns it on.
                       if (sharePointTemplates.Exists(x => x.TemplateName.Trim() == IOHelper.NameWithoutExtension(Template).Trim() && (x.DisplayDMFSaveAsInPowerPoint.ToLower().Trim() == "true")))
                       {
-                          // Arguments are ReadOnly false, Untitled false, WithWindow true, so the
-                          // template file itself is opened in a window, not a new untitled copy.
-                          app.Presentations.Open(Template.FullName.Trim(), Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue);
+                          // Arguments are ReadOnly false, Untitled true, WithWindow true, so a new
+                          // untitled copy of the template is opened in a window.
+                          app.Presentations.Open(Template.FullName.Trim(), Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue, Microsoft.Office.Core.MsoTriState.msoTrue);
                           PPAutomationClient.ShowSaveAsDialog(app, savePath);
                           return;
                       }
@@ -99,12 +99,12 @@ namespace RallaVik.DMF.CreateDocument.TreeCommands
                       // empty the presentation only opens.
                       if (sharePointTemplates.Exists(x => x.TemplateName.Trim() == IOHelper.NameWithoutExtension(Template).Trim() && (string.IsNullOrEmpty(x.SilentSaveContentType))))
                       {
-                          app.Presentations.Open(Template.FullName.Trim(), Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue);
+                          app.Presentations.Open(Template.FullName.Trim(), Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue, Microsoft.Office.Core.MsoTriState.msoTrue);
                           return;
                       }
                       if (sharePointTemplates.Exists(x => x.TemplateName.Trim() == IOHelper.NameWithoutExtension(Template).Trim() && (string.IsNullOrEmpty(x.PowerPointAddInProgId))))
                       {
-                          app.Presentations.Open(Template.FullName.Trim(), Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue);
+                          app.Presentations.Open(Template.FullName.Trim(), Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue, Microsoft.Office.Core.MsoTriState.msoTrue);
                           return;
                       }
                       // With duplicate names, Find takes the first entry, while the Exists checks
@@ -136,11 +136,11 @@ namespace RallaVik.DMF.CreateDocument.TreeCommands
         {
             if (string.IsNullOrEmpty(AppSettings.DisplayDMFSaveAsInPowerPointValue) || AppSettings.DisplayDMFSaveAsInPowerPoint)
             {
-                app.Presentations.Open(Template.FullName.Trim(), Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue);
+                app.Presentations.Open(Template.FullName.Trim(), Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue, Microsoft.Office.Core.MsoTriState.msoTrue);
                 PPAutomationClient.ShowSaveAsDialog(app, savePath);
                 return;
             }
-            app.Presentations.Open(Template.FullName.Trim(), Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue);
+            app.Presentations.Open(Template.FullName.Trim(), Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoTrue, Microsoft.Office.Core.MsoTriState.msoTrue);
 
         }
 
