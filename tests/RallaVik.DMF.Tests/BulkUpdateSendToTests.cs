@@ -15,7 +15,7 @@ namespace RallaVik.DMF.Tests
         public void ContentTypeCountLeavesOutTheFolderContentType()
         {
             Environment.SetEnvironmentVariable("DMF_SHAREPOINT_DATA",
-                Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "001", "SharePoint.xml"));
+                Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "BulkUpdate", "SharePoint.xml"));
             // BulkUpdateCommand derives from RoutedUICommand and can't load here: the test assembly
             // compiles the file that holds GetContentTypeCount (see the csproj) and calls it there.
             var method = typeof(BulkUpdateSendToTests).Assembly.GetType("RallaVik.DMF.BulkUpdate.FileListCommands.BulkUpdateCommand", true)

@@ -26,7 +26,7 @@ namespace RallaVik.DMF.Tests
 
         public CascadingLookupTests()
         {
-            Environment.SetEnvironmentVariable("DMF_SHAREPOINT_DATA", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "002", "SharePoint.xml"));
+            Environment.SetEnvironmentVariable("DMF_SHAREPOINT_DATA", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "CascadingLookup", "SharePoint.xml"));
         }
 
         static LookupConfiguration Read(Stream stream)

@@ -16,7 +16,7 @@ namespace RallaVik.DMF.Tests
     [Collection("SharePoint stand-in")]
     public class CreateDocumentTests
     {
-        static readonly string DataFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "004");
+        static readonly string DataFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "CreateDocument");
 
         static DirectoryInfo NewFolder()
         {

@@ -29,7 +29,7 @@ namespace RallaVik.DMF.Tests
         public CustomisationLibraryTests()
         {
             copy = Path.Combine(Path.GetTempPath(), "dmf-005-" + Guid.NewGuid().ToString("N") + ".xml");
-            System.IO.File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "005", "SharePoint.xml"), copy);
+            System.IO.File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "CustomisationLibrary", "SharePoint.xml"), copy);
             Environment.SetEnvironmentVariable("DMF_SHAREPOINT_DATA", copy);
         }
 
