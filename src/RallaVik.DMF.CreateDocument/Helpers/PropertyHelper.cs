@@ -14,27 +14,21 @@ namespace RallaVik.DMF.CreateDocument.Helpers
         /// </summary>
         public static void SetDocProp(this Document doc, string name, string value)
         {
-            dynamic prop;
-            prop = doc;
-            SetDocPropExtracted(prop, name, value);
+            SetDocPropExtracted(doc, name, value);
         }
         #endregion
 
         #region Excel Extensions
         public static void SetDocProp(this Workbook wb, string name, string value)
         {
-            dynamic prop;
-            prop = wb;
-            SetDocPropExtracted(prop, name, value);
+            SetDocPropExtracted(wb, name, value);
         }
         #endregion
 
         #region PowerPoint Extensions
         public static void SetDocProp(this Presentation pres, string name, string value)
         {
-            dynamic prop;
-            prop = pres;
-            SetDocPropExtracted(prop, name, value);
+            SetDocPropExtracted(pres, name, value);
         }
         #endregion
 
