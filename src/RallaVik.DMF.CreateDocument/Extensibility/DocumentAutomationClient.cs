@@ -31,10 +31,10 @@ namespace RallaVik.DMF.CreateDocument.Extensibility
          RallaVik.DMF.Interop.Logging.LogInformation(string.Format("{0}.{1} {2}", MethodBase.GetCurrentMethod().DeclaringType.FullName, MethodBase.GetCurrentMethod().Name, excelAddInProgId));
 
          //try to get excel add-in that raised this event
-         var getAddIn = (dynamic)app.COMAddIns.OfType<COMAddIn>().FirstOrDefault(x => x.ProgId.Equals(excelAddInProgId, StringComparison.OrdinalIgnoreCase))?.Object;
+         var addInObject = (dynamic)app.COMAddIns.OfType<COMAddIn>().FirstOrDefault(x => x.ProgId.Equals(excelAddInProgId, StringComparison.OrdinalIgnoreCase))?.Object;
 
             //add-in is not installed
-            if(getAddIn == null)
+            if(addInObject == null)
             {
                 // A missing add-in and one whose Object is null both end here, since the
                 // null-conditional yields null in either case.
@@ -43,7 +43,7 @@ namespace RallaVik.DMF.CreateDocument.Extensibility
 
             // The returned object is late-bound; callers invoke its members through dynamic
             // dispatch, so a member missing from the add-in fails only at run time.
-            return getAddIn;
+            return addInObject;
 
         }
 
@@ -51,10 +51,10 @@ namespace RallaVik.DMF.CreateDocument.Extensibility
         public static void ShowSaveAsDialog(Microsoft.Office.Interop.Excel.Application app, string SavePath)
         {
             //try to get excel add-in
-            var getAddIn = app.COMAddIns.OfType<COMAddIn>().FirstOrDefault(x => x.ProgId.Equals("RallaVik.DMF.Excel"));
+            var addIn = app.COMAddIns.OfType<COMAddIn>().FirstOrDefault(x => x.ProgId.Equals("RallaVik.DMF.Excel"));
 
             //add-in is not installed
-            if (getAddIn == null)
+            if (addIn == null)
             {
                 // Unlike GetService, this lookup uses a fixed prog id compared case-sensitively,
                 // so a differently cased registration is treated as not installed.
@@ -65,7 +65,7 @@ namespace RallaVik.DMF.CreateDocument.Extensibility
             var environment = new System.Collections.Hashtable();
 
             //call the add-in
-            getAddIn.GetType().InvokeMember("SaveAsAsync", System.Reflection.BindingFlags.InvokeMethod, null, getAddIn.Object, new object[] { environment, SavePath, false, false });
+            addIn.GetType().InvokeMember("SaveAsAsync", System.Reflection.BindingFlags.InvokeMethod, null, addIn.Object, new object[] { environment, SavePath, false, false });
         }
 
     }
@@ -86,10 +86,10 @@ namespace RallaVik.DMF.CreateDocument.Extensibility
          RallaVik.DMF.Interop.Logging.LogInformation(string.Format("{0}.{1} {2}", MethodBase.GetCurrentMethod().DeclaringType.FullName, MethodBase.GetCurrentMethod().Name, powerPointAddInProgId));
 
          //try to get powerpoint add-in that raised this event
-         var getAddIn = (dynamic)app.COMAddIns.OfType<COMAddIn>().FirstOrDefault(x => x.ProgId.Equals(powerPointAddInProgId, StringComparison.OrdinalIgnoreCase))?.Object;
+         var addInObject = (dynamic)app.COMAddIns.OfType<COMAddIn>().FirstOrDefault(x => x.ProgId.Equals(powerPointAddInProgId, StringComparison.OrdinalIgnoreCase))?.Object;
 
             //add-in is not installed
-            if(getAddIn == null)
+            if(addInObject == null)
             {
                 // Thrown both when no add-in has this prog id and when its Object is null.
                 throw new InvalidOperationException(string.Format("The '{0}' add-in is not installed. Please install it and try again.", powerPointAddInProgId));
@@ -97,7 +97,7 @@ namespace RallaVik.DMF.CreateDocument.Extensibility
 
             // The caller receives a late-bound object and any member call on it is resolved only
             // at run time.
-            return getAddIn;
+            return addInObject;
 
         }
 
@@ -105,10 +105,10 @@ namespace RallaVik.DMF.CreateDocument.Extensibility
         public static void ShowSaveAsDialog(Microsoft.Office.Interop.PowerPoint.Application app, string SavePath)
         {
             //try to get powerpoint add-in
-            var getAddIn = app.COMAddIns.OfType<COMAddIn>().FirstOrDefault(x => x.ProgId.Equals("RallaVik.DMF.PowerPoint"));
+            var addIn = app.COMAddIns.OfType<COMAddIn>().FirstOrDefault(x => x.ProgId.Equals("RallaVik.DMF.PowerPoint"));
 
             //add-in is not installed
-            if (getAddIn == null)
+            if (addIn == null)
             {
                 // The fixed prog id here is matched case-sensitively, unlike the comparison in
                 // GetService.
@@ -119,7 +119,7 @@ namespace RallaVik.DMF.CreateDocument.Extensibility
             var environment = new System.Collections.Hashtable();
 
             //call the add-in
-            getAddIn.GetType().InvokeMember("SaveAsAsync", System.Reflection.BindingFlags.InvokeMethod, null, getAddIn.Object, new object[] { environment, SavePath, false, false });
+            addIn.GetType().InvokeMember("SaveAsAsync", System.Reflection.BindingFlags.InvokeMethod, null, addIn.Object, new object[] { environment, SavePath, false, false });
         }
 
     }
@@ -138,17 +138,17 @@ namespace RallaVik.DMF.CreateDocument.Extensibility
          RallaVik.DMF.Interop.Logging.LogInformation(string.Format("{0}.{1} {2}", MethodBase.GetCurrentMethod().DeclaringType.FullName, MethodBase.GetCurrentMethod().Name, wordAddInProgId));
 
          //try to get word add-in that raised this event
-         var getAddIn = (dynamic)app.COMAddIns.OfType<COMAddIn>().FirstOrDefault(x => x.ProgId.Equals(wordAddInProgId, StringComparison.OrdinalIgnoreCase))?.Object;
+         var addInObject = (dynamic)app.COMAddIns.OfType<COMAddIn>().FirstOrDefault(x => x.ProgId.Equals(wordAddInProgId, StringComparison.OrdinalIgnoreCase))?.Object;
 
             //add-in is not installed
-            if(getAddIn == null)
+            if(addInObject == null)
             {
                 // Covers both an absent add-in and one whose Object is null.
                 throw new InvalidOperationException(string.Format("The '{0}' add-in is not installed. Please install it and try again.", wordAddInProgId));
             }
 
             // The result is late-bound, so member names are checked only when called.
-            return getAddIn;
+            return addInObject;
 
         }
 
@@ -156,10 +156,10 @@ namespace RallaVik.DMF.CreateDocument.Extensibility
         public static void ShowSaveAsDialog(this Microsoft.Office.Interop.Word.Application app, string SavePath)
         {
             //try to get word add-in
-            var getAddIn = app.COMAddIns.OfType<COMAddIn>().FirstOrDefault(x => x.ProgId.Equals("RallaVik.DMF.Word"));
+            var addIn = app.COMAddIns.OfType<COMAddIn>().FirstOrDefault(x => x.ProgId.Equals("RallaVik.DMF.Word"));
 
             //add-in is not installed
-            if (getAddIn == null)
+            if (addIn == null)
             {
                 // The fixed prog id is compared case-sensitively, unlike GetService.
                 throw new InvalidOperationException("The 'RallaVik.DMF.Word' add-in is not installed. Please install it and try again.");
@@ -169,7 +169,7 @@ namespace RallaVik.DMF.CreateDocument.Extensibility
             var environment = new System.Collections.Hashtable();
 
             //call the add-in
-            getAddIn.GetType().InvokeMember("SaveAsAsync", System.Reflection.BindingFlags.InvokeMethod, null, getAddIn.Object, new object[] { environment, SavePath, false, false });
+            addIn.GetType().InvokeMember("SaveAsAsync", System.Reflection.BindingFlags.InvokeMethod, null, addIn.Object, new object[] { environment, SavePath, false, false });
         }
 
     }

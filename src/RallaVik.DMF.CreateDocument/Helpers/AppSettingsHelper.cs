@@ -26,10 +26,10 @@ namespace RallaVik.DMF.CreateDocument.Helpers
         public static bool GetBoolAppSettingsValue(this Configuration config, string nameofVariable)
         {
             var trueorfalse = config.GetAppSettingsValue(nameofVariable);
-            bool v;
-            if (bool.TryParse(trueorfalse, out v))
+            bool parsedValue;
+            if (bool.TryParse(trueorfalse, out parsedValue))
             {
-                return v;
+                return parsedValue;
             }
             throw new InvalidOperationException("Unable to convert string to bool");
         }

@@ -33,7 +33,7 @@ namespace RallaVik.DMF.CreateDocument.Helpers
                     // A process that has just started may not be attachable yet, so attaching is
                     // retried once a second. After 12 failed tries and 11 one-second waits, it
                     // gives up.
-                    int i = 0;
+                    int tries = 0;
                     while (true)
                     {
                         try
@@ -43,13 +43,13 @@ namespace RallaVik.DMF.CreateDocument.Helpers
                         }
                         catch
                         {
-                            if (i > 10)
+                            if (tries > 10)
                             {
                                 throw new InvalidOperationException("Unable to start Outlook Application.");
                             }
                             else
                             {
-                                i += 1;
+                                tries += 1;
                                 Thread.Sleep(1000);
                                 continue;
                             }

@@ -76,16 +76,16 @@ namespace RallaVik.DMF.CreateDocument.Helpers
         /// Returns an empty string, never null, when the key or the value is absent, so callers can
         /// test with IsNullOrEmpty.
         /// </summary>
-        private static string GetString(string Key, string Value)
+        private static string GetString(string Key, string valueName)
         {
-            using (var trustedLocationsKey = Registry.CurrentUser.OpenSubKey(Key))
+            using (var registryKey = Registry.CurrentUser.OpenSubKey(Key))
             {
-                if (trustedLocationsKey != null)
+                if (registryKey != null)
                 {
-                    var trustedLocations = trustedLocationsKey.GetValue(Value);
-                    if (trustedLocations != null)
+                    var registryValue = registryKey.GetValue(valueName);
+                    if (registryValue != null)
                     {
-                        return trustedLocations.ToString();
+                        return registryValue.ToString();
                     }
                 }
             }

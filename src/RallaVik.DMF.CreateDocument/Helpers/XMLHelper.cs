@@ -69,11 +69,11 @@ namespace RallaVik.DMF.CreateDocument.Helpers
         /// </summary>
         public List<SharePointTemplates> Read()
         {
-            List<SharePointTemplates> objects = null;
+            List<SharePointTemplates> templates = null;
             if (!string.IsNullOrEmpty(Filepath) && File.Exists(Filepath))
             {
                 var templateName = string.Empty;
-                objects = new List<SharePointTemplates>();
+                templates = new List<SharePointTemplates>();
                 var xmlDocument = new XmlDocument();
                 var fileStream = new FileStream(Filepath, FileMode.Open, FileAccess.Read);
                 xmlDocument.Load(fileStream);
@@ -100,7 +100,7 @@ namespace RallaVik.DMF.CreateDocument.Helpers
                     var powerPointAddInProgIdElement =
                         (XmlElement)templateElement.GetElementsByTagName(@"PowerPointAddInProgId")[0];
 
-                    objects.Add(new SharePointTemplates(
+                    templates.Add(new SharePointTemplates(
                         templateName,
                         displayDMFSaveAsInWordElement?.InnerText ?? string.Empty,
                         displayDMFSaveAsInExcelElement?.InnerText ?? string.Empty,
@@ -113,7 +113,7 @@ namespace RallaVik.DMF.CreateDocument.Helpers
                 // Reached only when every template reads without an exception.
                 fileStream.Close();
             }
-            return objects;
+            return templates;
         }
         #endregion
     }

@@ -117,8 +117,8 @@ namespace RallaVik.DMF.CreateDocument.TreeCommands
 
                     // Late-bound call into the add-in found by ProgId; NewWorkbook is resolved at
                     // run time, so a missing member fails here and not at compile time.
-                    dynamic xslService = XLAutomationClient.GetService(app, sharePointTemplate.ExcelAddInProgId);
-                    xslService.NewWorkbook(this.Template.FullName, savePath, isSilentSaveContentTypeExists);
+                    dynamic excelService = XLAutomationClient.GetService(app, sharePointTemplate.ExcelAddInProgId);
+                    excelService.NewWorkbook(this.Template.FullName, savePath, isSilentSaveContentTypeExists);
 
 
 

@@ -116,9 +116,9 @@ namespace RallaVik.DMF.CreateDocument.TreeCommands
                         var templatesData = templates.Find(x => x.TemplateName.Trim() == IOHelper.NameWithoutExtension(Template).Trim());
                         // Returns false when the entry has no SilentSaveContentType or the item
                         // has no parent library.
-                        var silentSaveContentType = Utility.IsSilentSaveContentTypeExists(selectedItem, _cache, templatesData.SilentSaveContentType);
+                        var isSilentSaveContentTypeExists = Utility.IsSilentSaveContentTypeExists(selectedItem, _cache, templatesData.SilentSaveContentType);
                         app.GetService(templatesData.WordAddInProgId).NewDocument(Template.FullName,
-                            savePath, silentSaveContentType);
+                            savePath, isSilentSaveContentTypeExists);
                     }
                 }
                 catch (System.Exception ex)
