@@ -91,10 +91,10 @@ namespace RallaVik.DMF.CascadingLookup.Controls
                    SetFirstLookupValues();
                     // The stored value is applied after ItemsSource is set, so an existing value
                     // is shown against the loaded choices.
-                    var def = FieldContext.FieldValues.FirstOrDefault((x) => x.Field.InternalName == FieldContext.Field.InternalName);
-                    if (def != null && !string.IsNullOrEmpty(((FieldValue)def).DisplayValue))
+                    var fieldValue = FieldContext.FieldValues.FirstOrDefault((x) => x.Field.InternalName == FieldContext.Field.InternalName);
+                    if (fieldValue != null && !string.IsNullOrEmpty(fieldValue.DisplayValue))
                     {
-                        DMF_SLT_Lookup.Text = ((FieldValue)def).DisplayValue;
+                        DMF_SLT_Lookup.Text = fieldValue.DisplayValue;
                     }
                 }
                 else if (CascadingLookups.cascadinglookup.FirstOrDefault(f => f.contenttype == _contentType) != null &&
@@ -104,20 +104,20 @@ namespace RallaVik.DMF.CascadingLookup.Controls
                     FieldValue parentField = FieldContext.FieldValues.FirstOrDefault((x) => x.Field.InternalName == _parentfieldInternalName);
                     if (parentField != null)
                     {
-                        string parentValue = ((FieldValue)parentField).DisplayValue;
+                        string parentValue = parentField.DisplayValue;
                         // Filtering runs before the stored value is restored, because
                         // SetSecondLookupValues clears Text and would wipe it otherwise.
                         SetSecondLookupValues(parentValue);
-                        var def = FieldContext.FieldValues.FirstOrDefault((x) => x.Field.InternalName == FieldContext.Field.InternalName);
-                        if (def != null && !string.IsNullOrEmpty(((FieldValue)def).DisplayValue))
+                        var fieldValue = FieldContext.FieldValues.FirstOrDefault((x) => x.Field.InternalName == FieldContext.Field.InternalName);
+                        if (fieldValue != null && !string.IsNullOrEmpty(fieldValue.DisplayValue))
                         {
-                            DMF_SLT_Lookup.Text = ((FieldValue)def).DisplayValue;
+                            DMF_SLT_Lookup.Text = fieldValue.DisplayValue;
                         }
                         // Subscribing here makes the child list refresh each time the parent's
                         // value changes.
                         if (parentField != null)
                         {
-                           ((FieldValue)parentField).PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(parentValue_PropertyChanged);
+                           parentField.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(parentValue_PropertyChanged);
                         }
                     }
                 }
@@ -138,7 +138,7 @@ namespace RallaVik.DMF.CascadingLookup.Controls
                     var item = sender as FieldValue;
                     if (item != null)
                     {
-                        string parentValue = ((FieldValue)item).DisplayValue;
+                        string parentValue = item.DisplayValue;
                         SetSecondLookupValues(parentValue);
                     }
                 }

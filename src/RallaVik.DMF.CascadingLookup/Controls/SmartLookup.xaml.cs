@@ -92,8 +92,8 @@ namespace RallaVik.DMF.CascadingLookup.Controls
         {
             // A content type with any cascadinglookup entry gets the drop-down and every other one
             // gets the text box. This must agree with the visibility choice in EnsureFieldInit.
-            var parent = CascadingLookups.cascadinglookup.FirstOrDefault(f => f.contenttype == _contentType);
-            if (parent != null)
+            var contentTypeLookup = CascadingLookups.cascadinglookup.FirstOrDefault(f => f.contenttype == _contentType);
+            if (contentTypeLookup != null)
             {
                 SetLookupValues();
             }
@@ -142,8 +142,8 @@ namespace RallaVik.DMF.CascadingLookup.Controls
         {
             try
             {
-                var parent = CascadingLookups.cascadinglookup.FirstOrDefault(f => f.contenttype == _contentType);
-                if (parent != null)
+                var contentTypeLookup = CascadingLookups.cascadinglookup.FirstOrDefault(f => f.contenttype == _contentType);
+                if (contentTypeLookup != null)
                 {
                     // Test if the current field is the parent field
                     if (CascadingLookups.cascadinglookup.FirstOrDefault(f => f.parentfield.name == _fieldInternalName) != null)
@@ -490,10 +490,10 @@ namespace RallaVik.DMF.CascadingLookup.Controls
                     CustomisationDefaults.SaveDefault(Control.ComboBox, _fieldInternalName, MV_Lookup.Text, _contentType);
                 else
                 {
-                    var parentFilter = FieldContext.FieldValues.FirstOrDefault(x => x.Field.InternalName == _parentfieldInternalName);
+                    var parentValue = FieldContext.FieldValues.FirstOrDefault(x => x.Field.InternalName == _parentfieldInternalName);
                     // The parent's default is its current display value on the form, not a value
                     // chosen from its list.
-                    CustomisationDefaults.SaveDefault(Control.ComboBox, _parentfieldInternalName, parentFilter.DisplayValue, _contentType);
+                    CustomisationDefaults.SaveDefault(Control.ComboBox, _parentfieldInternalName, parentValue.DisplayValue, _contentType);
                     CustomisationDefaults.SaveDefault(Control.ComboBox, _fieldInternalName, MV_Lookup.Text, _contentType);
                 }
             }

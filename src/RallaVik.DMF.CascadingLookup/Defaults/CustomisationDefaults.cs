@@ -27,7 +27,7 @@ namespace RallaVik.DMF.CascadingLookup.Defaults
 
         public static bool HasDefault(string type, string columnName, string contentType)
         {
-            var p = false;
+            var hasDefault = false;
             foreach (var item in values.item)
             {
                 if (item.Type == type && item.ColumnName == columnName && item.ContentType == contentType)
@@ -39,12 +39,12 @@ namespace RallaVik.DMF.CascadingLookup.Defaults
                         break;
                     }
 
-                    p = true;
+                    hasDefault = true;
                     break;
                 }
             }
 
-            return p;
+            return hasDefault;
         }
 
         public static void SaveDefault(Control type, string columnName, string value, string contentType)
@@ -60,10 +60,10 @@ namespace RallaVik.DMF.CascadingLookup.Defaults
                 }
             }
 
-            var s = new DefaultsItem { Type = type.ToString(), ColumnName = columnName, Value = value, ContentType = contentType };
+            var newItem = new DefaultsItem { Type = type.ToString(), ColumnName = columnName, Value = value, ContentType = contentType };
 
             // At most one entry is kept per type, column and content type.
-            values.item.Add(s);
+            values.item.Add(newItem);
             CustomisationDefaultsRegistry.SaveDefaults(values);
         }
 
@@ -113,17 +113,17 @@ namespace RallaVik.DMF.CascadingLookup.Defaults
         public static string GetDefault(Control type, string columnName, string contentType)
         {
             // Returns an empty string when no entry matches.
-            var get = "";
+            var defaultValue = "";
             foreach (var item in values.item)
             {
                 if (item.Type == type.ToString() && item.ColumnName == columnName && item.ContentType == contentType)
                 {
-                    get = item.Value;
+                    defaultValue = item.Value;
                     break;
                 }
             }
 
-            return get;
+            return defaultValue;
         }
     }
 
@@ -134,7 +134,7 @@ namespace RallaVik.DMF.CascadingLookup.Defaults
     {
         public static PersonalDefaults GetDefaults()
         {
-            var r = new PersonalDefaults();
+            var result = new PersonalDefaults();
             try
             {
 
@@ -157,29 +157,29 @@ namespace RallaVik.DMF.CascadingLookup.Defaults
                     defaults = @"<?xml version=""1.0"" encoding=""utf - 16""?><items xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"" lastUpdated=""18/12/2019 3:32:09 PM""><item type=""ComboBox"" columnName=""DocSourceMSTest"" value="""" contentType=""RENSABEXDocA"" /><item type=""ComboBox"" columnName=""DocCategoryMSTest"" value="""" contentType=""RENSABEXDocA"" /></items>";
                 }
 
-                r = defaults.XmlDeserializeFromString<PersonalDefaults>();
+                result = defaults.XmlDeserializeFromString<PersonalDefaults>();
             }
             catch (Exception ex)
             {
                 Logging.LogError(ex);
-                r.item = new List<DefaultsItem>();
+                result.item = new List<DefaultsItem>();
             }
 
-            return r;
+            return result;
         }
 
         public static void SaveDefaults(PersonalDefaults defaults)
         {
             try
             {
-                var write = defaults.XmlSerializeToString();
+                var serializedDefaults = defaults.XmlSerializeToString();
                 // Only the inner subkey is opened writable, because SetValue needs write access on
                 // the key it writes to.
-                using (var s = Registry.CurrentUser.OpenSubKey($@"{RegistryPath.RallaVikCustomisationRoot}"))
+                using (var root = Registry.CurrentUser.OpenSubKey($@"{RegistryPath.RallaVikCustomisationRoot}"))
                 {
-                    using (var key = s.OpenSubKey($@"{RegistryPath.CascadingLookup}", true))
+                    using (var key = root.OpenSubKey($@"{RegistryPath.CascadingLookup}", true))
                     {
-                        key.SetValue($@"{RegistryPath.MetadataControlDefaults}", write);
+                        key.SetValue($@"{RegistryPath.MetadataControlDefaults}", serializedDefaults);
                     }
                 }
             }

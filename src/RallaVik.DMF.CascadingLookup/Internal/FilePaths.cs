@@ -96,26 +96,26 @@ namespace RallaVik.DMF.CascadingLookup.Internal
         /// </summary>
         public static bool IsParent(string columnName, string contentType, LookupConfiguration lookups)
         {
-            var p = false;
+            var isParent = false;
             foreach (var config in lookups.cascadinglookup)
             {
                 if (config.contenttype == contentType)
                 {
                     if (config.childfield.name == columnName)
                     {
-                        p = false;
+                        isParent = false;
                         break;
                     }
 
                     if (config.childfield.parent == columnName)
                     {
-                        p = true;
+                        isParent = true;
                         break;
                     }
                 }
             }
 
-            return p;
+            return isParent;
         }
 
         /// <summary>
@@ -153,13 +153,13 @@ namespace RallaVik.DMF.CascadingLookup.Internal
 
                     // The site URL is everything before the last "/lists/", matched
                     // case-insensitively; a URL without it gives index -1 and Substring throws.
-                    var url2 = url.Substring(0, url.ToLower().LastIndexOf(@"/lists/"));
+                    var siteUrl = url.Substring(0, url.ToLower().LastIndexOf(@"/lists/"));
 
-                    var lookuplist = config.list.parentfield.name;
+                    var parentFieldName = config.list.parentfield.name;
                     var listname = config.list.name;
                     var listChildField = config.list.childfield.name;
 
-                    using (var context = miveRenClientContext.Create(url2))
+                    using (var context = miveRenClientContext.Create(siteUrl))
                     {
                         var list = context.Web.Lists.GetByTitle(listname);
                         context.Load(list);
@@ -183,7 +183,7 @@ namespace RallaVik.DMF.CascadingLookup.Internal
                             foreach (KeyValuePair<string, object> itemFieldVal in itemFieldVals)
                             {
                                 // A null parent value is skipped.
-                                if (itemFieldVal.Key == lookuplist && itemFieldVal.Value != null && itemFieldVal.Value.ToString() == parentFilter)
+                                if (itemFieldVal.Key == parentFieldName && itemFieldVal.Value != null && itemFieldVal.Value.ToString() == parentFilter)
                                 {
                                     // If the child field is absent from the item, FirstOrDefault
                                     // gives a default pair with a null Value, which is skipped.
@@ -217,12 +217,12 @@ namespace RallaVik.DMF.CascadingLookup.Internal
                     var url = config.list.url;
                     var viewname = config.list.view;
 
-                    var url2 = url.Substring(0, url.ToLower().LastIndexOf(@"/lists/"));
+                    var siteUrl = url.Substring(0, url.ToLower().LastIndexOf(@"/lists/"));
 
-                    var lookuplist = config.list.parentfield.name;
+                    var parentFieldName = config.list.parentfield.name;
                     var listname = config.list.name;
 
-                    using (var context = miveRenClientContext.Create(url2))
+                    using (var context = miveRenClientContext.Create(siteUrl))
                     {
                         var list = context.Web.Lists.GetByTitle(listname);
                         context.Load(list);
@@ -241,7 +241,7 @@ namespace RallaVik.DMF.CascadingLookup.Internal
                             var itemFieldVals = item.FieldValues;
                             foreach (KeyValuePair<string, object> itemFieldVal in itemFieldVals)
                             {
-                                if (itemFieldVal.Key == lookuplist && itemFieldVal.Value != null)
+                                if (itemFieldVal.Key == parentFieldName && itemFieldVal.Value != null)
                                 {
                                     values.Add(itemFieldVal.Value.ToString());
                                 }
