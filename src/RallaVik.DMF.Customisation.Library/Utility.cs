@@ -31,11 +31,11 @@ namespace RallaVik.DMF.Customisation.Library
             context.Load(rootFolder.Properties);
             context.ExecuteQuery();
             //use GUID for the vti_listname property value. (GUID is the unique value for lists that "do not" have a unique title)
-            Guid _guid = new Guid(rootFolder.Properties["vti_listname"].ToString());
-            List lists = web.Lists.GetById(_guid);
-            context.Load(lists, l => l.Title);
+            Guid listId = new Guid(rootFolder.Properties["vti_listname"].ToString());
+            List list = web.Lists.GetById(listId);
+            context.Load(list, l => l.Title);
             context.ExecuteQuery();
-            return lists.Title;
+            return list.Title;
         }
 
         /// <summary>
@@ -48,15 +48,15 @@ namespace RallaVik.DMF.Customisation.Library
         {
             Folder folder = context.Web.GetFolderByServerRelativeUrl(serverRelativeUrl);
             var subFolderLitem = folder.ListItemAllFields;
-            var docmnetLibrary = subFolderLitem.ParentList;
+            var documentLibrary = subFolderLitem.ParentList;
 
             // All three loads are batched into a single round trip; only the parent list's Title
             // is returned.
             context.Load(folder, x => x.ServerRelativeUrl);
             context.Load(subFolderLitem, x => x.Id);
-            context.Load(docmnetLibrary, x => x.Id, x => x.Title);
+            context.Load(documentLibrary, x => x.Id, x => x.Title);
             context.ExecuteQuery();
-            return docmnetLibrary.Title;
+            return documentLibrary.Title;
         }
 
         /// <summary>
@@ -69,9 +69,8 @@ namespace RallaVik.DMF.Customisation.Library
             var Web = context.Web;
             context.Load(Web, s => s.Title);
             context.ExecuteQuery();
-            var title = Web.Title;
             // Lower-cased so that comparisons with the returned name ignore case.
-            return title.ToLower();
+            return Web.Title.ToLower();
         }
 
 
@@ -116,8 +115,8 @@ namespace RallaVik.DMF.Customisation.Library
                     // Static members of the Outlook add-in type are reached through the wrapper,
                     // so no compile-time reference to that assembly is needed.
                     dynamic DmfInstance = new StaticMemberDynamicWrapper(Type.GetType("RallaVik.DMF.Outlook.AddinModule, RallaVik.DMF.Outlook"));
-                    var dmfAddIn = DmfInstance.GetDmfTreeView(DmfInstance.Current);
-                    return Convert.ToString(dmfAddIn.CurrentMode);
+                    var dmfTreeView = DmfInstance.GetDmfTreeView(DmfInstance.Current);
+                    return Convert.ToString(dmfTreeView.CurrentMode);
                 }
                 // Empty is returned both when no mode source is found and when any step throws, so
                 // callers cannot tell these cases apart.
