@@ -50,20 +50,20 @@ public partial class BulkUpdateCommand : RoutedUICommand, IExternalItemCommand, 
     {
         try
         {
-            var arguments = args.Source as IDMFFileList;
+            var fileList = args.Source as IDMFFileList;
 
             // Returning early leaves CanExecute at its default of false, so the command stays
             // disabled.
-            if (arguments is null || arguments.SelectedItems is null || arguments.SelectedItems.FirstOrDefault().FullFilePath == null)
+            if (fileList is null || fileList.SelectedItems is null || fileList.SelectedItems.FirstOrDefault().FullFilePath == null)
             {
                 return;
             }
 
             // Folders are rejected only in a multi-selection; a single folder falls through to the
             // count check below.
-            if (arguments.SelectedItems.Count() > 1)
+            if (fileList.SelectedItems.Count() > 1)
             {
-                foreach (var selected in arguments.SelectedItems)
+                foreach (var selected in fileList.SelectedItems)
                 {
                     if (selected.BaseItemType == ItemTypes.LiteFolder)
                     {
@@ -75,7 +75,7 @@ public partial class BulkUpdateCommand : RoutedUICommand, IExternalItemCommand, 
 
             // Enabled for at most three selected items; with four or more selected the command is
             // disabled.
-            args.CanExecute = arguments.SelectedItems.Count() <= 3;
+            args.CanExecute = fileList.SelectedItems.Count() <= 3;
         }
         catch (Exception ex)
         {

@@ -33,7 +33,7 @@ namespace RallaVik.DMF.SendTo.FileListCommands
 
                 // Any missing key in this chain throws, and the catch below then logs the error
                 // and leaves children empty, which disables the menu entry.
-                List<string> pTypes = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software", true)
+                List<string> valueNames = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software", true)
                     .OpenSubKey("RallaVik", true)
                     .OpenSubKey("DMF", true)
                     .OpenSubKey("Customizations", true)
@@ -42,10 +42,10 @@ namespace RallaVik.DMF.SendTo.FileListCommands
                     .GetValueNames().ToList();
                 // Sorting the value names sets the submenu order, for example "Archive" before
                 // "Projects".
-                pTypes.Sort();
+                valueNames.Sort();
                 string keyValue = string.Empty;
 
-                foreach (var item in pTypes)
+                foreach (var item in valueNames)
                 {
                     keyValue = Utility.GetRegistryKeyValue("Software\\RallaVik\\DMF\\Customizations\\RallaVik\\SendTo", item);
                     // Environment variables are expanded, trailing backslashes are trimmed and
