@@ -212,14 +212,7 @@ namespace RallaVik.DMF.CascadingLookup.Controls
                 if (this.FieldContext != null)
                 {
                     _listName = this.FieldContext.List.Title;
-                    // The last URL segment is stripped, case-insensitively, and the result is
-                    // unescaped. For example, ".../sites/a/Docs" becomes ".../sites/a/". Only the
-                    // last occurrence of that segment text is removed.
-                    string listUrl = FieldContext.List.Url.ToLower();
-                    string lastSegment = new Uri(FieldContext.List.Url).Segments.LastOrDefault().ToLower();
-                    int segmentIndex = listUrl.LastIndexOf(lastSegment, StringComparison.Ordinal);
-                    _siteUrl = Uri.UnescapeDataString
-                        (segmentIndex >= 0 ? listUrl.Remove(segmentIndex, lastSegment.Length) : listUrl);
+                    _siteUrl = Utility.GetSiteUrl(FieldContext.List.Url);
                     _contentType = Utility.GetContentType(_siteUrl, _listName);
                     _fieldInternalName = this.FieldContext.Field.InternalName;
                     // The parent field name comes from configuration by content type, so it is

@@ -312,12 +312,7 @@ namespace RallaVik.DMF.CascadingLookup.Controls
                 if (FieldContext != null)
                 {
                     _listName = FieldContext.List.Title;
-                    // Lowercases the whole list URL and removes the last occurrence of its last path
-                    // segment, e.g. "/sites/Team/Docs" becomes "/sites/team/".
-                    string listUrl = FieldContext.List.Url.ToLower();
-                    string lastSegment = new Uri(FieldContext.List.Url).Segments.LastOrDefault().ToLower();
-                    int segmentIndex = listUrl.LastIndexOf(lastSegment, StringComparison.Ordinal);
-                    _siteUrl = Uri.UnescapeDataString(segmentIndex >= 0 ? listUrl.Remove(segmentIndex, lastSegment.Length) : listUrl);
+                    _siteUrl = Utility.GetSiteUrl(FieldContext.List.Url);
                     _contentType = GetContentType();
                     _fieldInternalName = FieldContext.Field.InternalName;
                     _parentfieldInternalName = Utility.GetParentField(_contentType, CascadingLookups);

@@ -255,6 +255,19 @@ namespace RallaVik.DMF.CascadingLookup.Internal
         }
 
         /// <summary>
+        /// Returns the site URL of a list: the list URL lower-cased, without the last occurrence of
+        /// its last segment, and unescaped. For example, ".../sites/Team/Docs" becomes
+        /// ".../sites/team/".
+        /// </summary>
+        internal static string GetSiteUrl(string listUrl)
+        {
+            var lowerUrl = listUrl.ToLower();
+            var lastSegment = new Uri(listUrl).Segments.LastOrDefault().ToLower();
+            var segmentIndex = lowerUrl.LastIndexOf(lastSegment, StringComparison.Ordinal);
+            return Uri.UnescapeDataString(segmentIndex >= 0 ? lowerUrl.Remove(segmentIndex, lastSegment.Length) : lowerUrl);
+        }
+
+        /// <summary>
         /// Returns the name of the list's first (default) content type. Errors go to the caller.
         /// </summary>
         internal static string GetContentType(string siteUrl, string listName)
